@@ -11,7 +11,7 @@ using System.Threading;
 using System.Web;
 using com.db4o;
 using Microsoft.Web.Services3.Messaging;
-using AmazonSearch.AmazonProductAdvtApi;
+using AmazonProductAdvtApi;
 
 namespace AmazonSearch
 {

@@ -392,7 +392,7 @@ namespace AmazonSearch
             // A missing file is created with the default tree and loaded; the other failure states
             // ask for another name and call this method again until a file loads or the dialog is
             // cancelled.
-            if (ofs == OpenFileState.FileDoesNotExist)  //新規ファイル作成
+            if (ofs == OpenFileState.FileNotExist)  //新規ファイル作成
             {
                 ClearAndMakeNodeAndSaveAndLoadWithCurrentFilename();
                 return;

@@ -48,6 +48,7 @@ namespace AmazonSearch
  {
   //自分が所属しているSearchReviseMainPanelへの参照を渡す。
   void ResisterSearchReviseMainPanel(SearchReviseMainPanel SRMP);
+  SearchReviseMainPanel getSRMP();
  }
 
  public interface IGetContainerPanelable

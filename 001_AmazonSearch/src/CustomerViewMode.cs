@@ -1,0 +1,7 @@
+namespace AmazonSearch
+{
+    public enum CustomerViewMode
+    {
+        small, big
+    }
+}

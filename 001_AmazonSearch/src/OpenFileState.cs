@@ -1,0 +1,7 @@
+namespace AmazonSearch
+{
+    public enum OpenFileState
+    {
+        Sucess, FileNotExist, FileNotDb4oType, FileIsBroken
+    }
+}

@@ -1,0 +1,7 @@
+namespace AmazonSearch
+{
+    public enum SearchState
+    {
+        yet, doing, done, error, p_errow
+    }
+}

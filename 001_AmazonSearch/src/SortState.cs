@@ -1,0 +1,7 @@
+namespace AmazonSearch
+{
+    public enum SortState
+    {
+        Name, NameReverse, UsedCount, UsedCountReverse, LateUsedDate, LateUsedDateReverse, NoticeDate, NoticeDateReverse, DefDate, DefDateReverse
+    }
+}

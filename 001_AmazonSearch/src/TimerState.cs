@@ -1,0 +1,7 @@
+namespace AmazonSearch
+{
+    public enum TimerState
+    {
+        Running, Stopped
+    }
+}

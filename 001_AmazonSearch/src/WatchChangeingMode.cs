@@ -1,0 +1,7 @@
+namespace AmazonSearch
+{
+    public enum WatchChangeingMode
+    {
+        IL_MODE, IS_MODE
+    }
+}
