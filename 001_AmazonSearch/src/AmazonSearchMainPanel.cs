@@ -25,7 +25,7 @@ namespace AmazonSearch
         CWControl _cwControl;
         FavorateURLForm _fURLForm;
 
-        OpenningWindow _ow=null;
+        internal OpenningWindow _ow=null;
         SaveWindowPosition swp;
 
         Control _currentShownBigControl;

@@ -101,7 +101,7 @@ namespace AmazonSearch
             // 
             // conditionComboBox1
             // 
-            this.conditionComboBox1.Condition = AmazonProductAdvtApi2.Condition.All;
+            this.conditionComboBox1.Condition = AmazonProductAdvtApi2.Condition.AmazonNew;
             this.conditionComboBox1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.conditionComboBox1.FormattingEnabled = true;
             this.conditionComboBox1.Location = new System.Drawing.Point(226, 5);
@@ -266,7 +266,7 @@ namespace AmazonSearch
             gSearchCondition.PageSpecified = true;
 
             //条件を設定する
-            if (this.conditionComboBox1.Condition != AmazonProductAdvtApi2.Condition.All)
+            if (this.conditionComboBox1.Condition != AmazonProductAdvtApi2.Condition.AmazonNew)
             {
                 // On the last category a specific condition is skipped here, so no Condition or
                 // MerchantId is set for it from this branch.
@@ -278,7 +278,7 @@ namespace AmazonSearch
             }
             else
             {
-                // "All" in the combo is sent as New restricted to the Amazon merchant;
+                // "AmazonNew" in the combo is sent as New restricted to the Amazon merchant;
                 // ShowConditionOnPanel reverses this by testing the merchant id.
                 gSearchCondition.ISRequest.Condition = AmazonProductAdvtApi.Condition.New;
                 gSearchCondition.ISRequest.MerchantId = Constant.AmazonMerchantID;
@@ -331,7 +331,7 @@ namespace AmazonSearch
 
             //条件
             if (gSearchCondition.ISRequest.MerchantId == Constant.AmazonMerchantID)
-                this.conditionComboBox1.Condition = AmazonProductAdvtApi2.Condition.All;
+                this.conditionComboBox1.Condition = AmazonProductAdvtApi2.Condition.AmazonNew;
             else
                 this.conditionComboBox1.Condition = (AmazonProductAdvtApi2.Condition)gSearchCondition.ISRequest.Condition;
 
@@ -382,9 +382,9 @@ namespace AmazonSearch
             }
 
             // Repeats the condition rules after delegation so that lower panels cannot leave a
-            // different Condition or MerchantId; unlike MakeUpGRequestInOrder, "All" on the last
+            // different Condition or MerchantId; unlike MakeUpGRequestInOrder, "AmazonNew" on the last
             // category sets nothing.
-            if (this.conditionComboBox1.Condition != AmazonProductAdvtApi2.Condition.All)
+            if (this.conditionComboBox1.Condition != AmazonProductAdvtApi2.Condition.AmazonNew)
             {
                 if (this.jSearchIndesxesComboBox.SelectedIndex != this.jSearchIndesxesComboBox.Items.Count - 1)
                 {

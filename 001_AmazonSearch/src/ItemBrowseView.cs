@@ -426,7 +426,7 @@ namespace AmazonSearch
             // other condition is searched across all merchants.
             if ((AmazonProductAdvtApi3.Condition)conditionUpComboBox1.Condition != AmazonProductAdvtApi3.Condition.Any)
             {
-                isReq.Condition = conditionUpComboBox1.Condition;
+                isReq.Condition = (AmazonProductAdvtApi.Condition)conditionUpComboBox1.Condition;
                 isReq.MerchantId = "All";
             }
             else
