@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Xml.Serialization;
 using System.Data;
 using com.db4o;
-using com.db4o.diagnostic;
 
 
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.IO;
 using com.db4o;
-using AmazonLib;
 
 namespace AmazonSearch
 {

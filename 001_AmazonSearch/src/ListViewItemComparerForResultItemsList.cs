@@ -4,7 +4,6 @@ using System.Collections;
 using System.Windows.Forms;
 using System.Security;
 using System.Security.Cryptography;
-using Word = Microsoft.Office.Interop.Excel;
 using Microsoft.Web.Services3;
 using Microsoft.Web.Services3.Addressing;
 

@@ -9,7 +9,6 @@ using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using AmazonProductAdvtApi;
 
-using MSExcel = Microsoft.Office.Interop.Excel;
 
 
 namespace AmazonSearch

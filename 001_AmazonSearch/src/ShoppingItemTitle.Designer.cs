@@ -83,7 +83,7 @@ namespace AmazonSearch
             // positiveIntegerTextBoxNum
             // 
             this.positiveIntegerTextBoxNum.BackColor = System.Drawing.Color.WhiteSmoke;
-            this.positiveIntegerTextBoxNum.CurrentValue = ((uint)(1u));
+            this.positiveIntegerTextBoxNum.CurrentValue = 1;
             this.positiveIntegerTextBoxNum.Dock = System.Windows.Forms.DockStyle.Right;
             this.positiveIntegerTextBoxNum.Enabled = false;
             this.positiveIntegerTextBoxNum.Location = new System.Drawing.Point(305, 0);

@@ -1,0 +1,7 @@
+namespace MSComboBox
+{
+    public class ApparelSortCB : SortComboBox
+    {
+        public ApparelSortCB() : base(PriceSorts) { }
+    }
+}

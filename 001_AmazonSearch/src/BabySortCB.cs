@@ -1,0 +1,7 @@
+namespace MSComboBox
+{
+    public class BabySortCB : SortComboBox
+    {
+        public BabySortCB() : base(PriceSorts) { }
+    }
+}

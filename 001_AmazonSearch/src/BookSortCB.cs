@@ -1,0 +1,7 @@
+namespace MSComboBox
+{
+    public class BookSortCB : SortComboBox
+    {
+        public BookSortCB() : base(BookSorts) { }
+    }
+}

@@ -1,0 +1,7 @@
+namespace MSComboBox
+{
+    public class ClassicsSortCB : SortComboBox
+    {
+        public ClassicsSortCB() : base(ReleaseSorts) { }
+    }
+}

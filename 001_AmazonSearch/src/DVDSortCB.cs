@@ -1,0 +1,7 @@
+namespace MSComboBox
+{
+    public class DVDSortCB : SortComboBox
+    {
+        public DVDSortCB() : base(ReleaseSorts) { }
+    }
+}

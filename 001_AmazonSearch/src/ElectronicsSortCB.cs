@@ -1,0 +1,7 @@
+namespace MSComboBox
+{
+    public class ElectronicsSortCB : SortComboBox
+    {
+        public ElectronicsSortCB() : base(ReleaseSorts) { }
+    }
+}

@@ -1,0 +1,7 @@
+namespace MSComboBox
+{
+    public class ForeignBooksSortCB : SortComboBox
+    {
+        public ForeignBooksSortCB() : base(BookSorts) { }
+    }
+}

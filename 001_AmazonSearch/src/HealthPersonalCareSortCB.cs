@@ -1,0 +1,7 @@
+namespace MSComboBox
+{
+    public class HealthPersonalCareSortCB : SortComboBox
+    {
+        public HealthPersonalCareSortCB() : base(ReleaseSorts) { }
+    }
+}

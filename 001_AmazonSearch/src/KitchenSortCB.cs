@@ -1,0 +1,7 @@
+namespace MSComboBox
+{
+    public class KitchenSortCB : SortComboBox
+    {
+        public KitchenSortCB() : base(ReleaseSorts) { }
+    }
+}

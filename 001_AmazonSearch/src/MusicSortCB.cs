@@ -1,0 +1,7 @@
+namespace MSComboBox
+{
+    public class MusicSortCB : SortComboBox
+    {
+        public MusicSortCB() : base(ReleaseSorts) { }
+    }
+}

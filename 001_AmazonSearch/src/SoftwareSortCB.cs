@@ -1,0 +1,7 @@
+namespace MSComboBox
+{
+    public class SoftwareSortCB : SortComboBox
+    {
+        public SoftwareSortCB() : base(ReleaseSorts) { }
+    }
+}

@@ -1,0 +1,7 @@
+namespace MSComboBox
+{
+    public class SportingGoodsSortCB : SortComboBox
+    {
+        public SportingGoodsSortCB() : base(ReleaseSorts) { }
+    }
+}

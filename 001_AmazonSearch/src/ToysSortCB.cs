@@ -1,0 +1,7 @@
+namespace MSComboBox
+{
+    public class ToysSortCB : SortComboBox
+    {
+        public ToysSortCB() : base(ReleaseSorts) { }
+    }
+}

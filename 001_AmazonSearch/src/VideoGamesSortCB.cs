@@ -1,0 +1,7 @@
+namespace MSComboBox
+{
+    public class VideoGamesSortCB : SortComboBox
+    {
+        public VideoGamesSortCB() : base(ReleaseSorts) { }
+    }
+}

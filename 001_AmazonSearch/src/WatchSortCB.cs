@@ -1,0 +1,7 @@
+namespace MSComboBox
+{
+    public class WatchSortCB : SortComboBox
+    {
+        public WatchSortCB() : base(PriceSorts) { }
+    }
+}
