@@ -238,8 +238,8 @@ namespace AmazonSearch
                 if (gsc.ISRequestSpecified)
                 {
                     AmazonProductAdvtApi.ItemSearch itemSearch = new AmazonProductAdvtApi.ItemSearch();
-                    itemSearch.SubscriptionId = "YOUR_SUBSCRIPTION_ID";
-                    itemSearch.AssociateTag = "YOUR_ASSOCIATE_TAG";
+                    itemSearch.SubscriptionId = Constant.SubscriptionId;
+                    itemSearch.AssociateTag = Constant.AssociateTag;
 
                     // Without PageSpecified, every page from StartPage() to EndPage() is fetched
                     // regardless of the return value; with it, the loop stops at the first page
