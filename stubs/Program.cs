@@ -5,6 +5,8 @@ namespace Stubs
     {
         public static void Main(string[] args)
         {
+            args = ShopPages.Run(args);
+            if (args.Length > 0 && args[0] == "smtp") SmtpSink.Run(args);
         }
     }
 }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using AmazonSearch;
 using System.Windows.Forms;
-using Db4objects.Db4o;
 
 namespace AmazonSearch
 {
@@ -695,7 +694,7 @@ namespace AmazonSearch
         }
 
         /// <summary>
-        /// If the tree cannot load its current file, the favourites form loads its file instead.
+        /// The favourites form loads its file after the tree, whether or not the tree loaded.
         /// The exception is discarded.
         /// </summary>
         internal void LoadCurentFile()
@@ -704,7 +703,7 @@ namespace AmazonSearch
             {
                 this._gSearchTreeView.LoadCurrentFile();
             }
-            catch
+            catch { } finally
             {
                 this._fURLForm.LoadFile();
             }
