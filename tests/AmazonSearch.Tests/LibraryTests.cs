@@ -7,38 +7,48 @@ using Cond = AmazonProductAdvtApi3.Condition;
 
 namespace AmazonSearch.Tests
 {
+    // Controls are made on the program's UI thread (App.Ui): under Mono the WinForms
+    // synchronization context marshals to the first thread that made one.
+    [Collection("app")]
     public class ConditionUpComboBoxTests
     {
         [Fact]
         public void ConditionAndSortParameterMapBothWays()
         {
-            var cb = new ConditionUpComboBox.ConditionUpComboBox();
-            Assert.Equal(Cond.Any, cb.Condition);
-            Assert.Equal("AmazonNew", cb.SortParameter);
-            cb.Condition = Cond.Used;
-            Assert.Equal(3, cb.SelectedIndex);
-            Assert.Equal("Used", cb.SortParameter);
-            cb.SortParameter = "Collectible";
-            Assert.Equal(Cond.Collectible, cb.Condition);
-            cb.SortParameter = "nonsense";
-            Assert.Equal(0, cb.SelectedIndex);
-            // The shared values cast to the proxy's enum by number.
-            Assert.Equal(Cond.Refurbished, Cond.Any);
+            App.Ui(() =>
+            {
+                var cb = new ConditionUpComboBox.ConditionUpComboBox();
+                Assert.Equal(Cond.Any, cb.Condition);
+                Assert.Equal("AmazonNew", cb.SortParameter);
+                cb.Condition = Cond.Used;
+                Assert.Equal(3, cb.SelectedIndex);
+                Assert.Equal("Used", cb.SortParameter);
+                cb.SortParameter = "Collectible";
+                Assert.Equal(Cond.Collectible, cb.Condition);
+                cb.SortParameter = "nonsense";
+                Assert.Equal(0, cb.SelectedIndex);
+                // The shared values cast to the proxy's enum by number.
+                Assert.Equal(Cond.Refurbished, Cond.Any);
+            });
         }
 
         [Fact]
         public void SetForAmazonLocksNewOnlyUntilReset()
         {
-            var cb = new ConditionUpComboBox.ConditionUpComboBox();
-            cb.SetForAmazon();
-            Assert.Equal(Cond.New, cb.Condition);
-            Assert.False(cb.Enabled);
-            cb.Reset();
-            Assert.Equal(Cond.Any, cb.Condition);
-            Assert.True(cb.Enabled);
+            App.Ui(() =>
+            {
+                var cb = new ConditionUpComboBox.ConditionUpComboBox();
+                cb.SetForAmazon();
+                Assert.Equal(Cond.New, cb.Condition);
+                Assert.False(cb.Enabled);
+                cb.Reset();
+                Assert.Equal(Cond.Any, cb.Condition);
+                Assert.True(cb.Enabled);
+            });
         }
     }
 
+    [Collection("app")]
     public class NumberTextBoxTests
     {
         static TextBox Inner(NumberTextBox.NumberTextBox box)
@@ -50,62 +60,75 @@ namespace AmazonSearch.Tests
         [Fact]
         public void RangeModesRejectOutOfRangeValues()
         {
-            var box = new NumberTextBox.NumberTextBox();
-            box.SetBiggerOrEqualMode(0);
-            box.SetSmallerThanMode(10);
-            box.CurrentValue = 5;
-            box.CurrentValue = 10;
-            Assert.Equal(5, box.CurrentValue);
-            box.CurrentValue = -1;
-            Assert.Equal(5, box.CurrentValue);
-            box.OffAllMode();
-            box.SetBiggerThanMode(0);
-            box.SetSmallerOrEqualMode(10);
-            box.CurrentValue = 0;
-            Assert.Equal(5, box.CurrentValue);
-            box.CurrentValue = 10;
-            Assert.Equal(10, box.CurrentValue);
+            App.Ui(() =>
+            {
+                var box = new NumberTextBox.NumberTextBox();
+                box.SetBiggerOrEqualMode(0);
+                box.SetSmallerThanMode(10);
+                box.CurrentValue = 5;
+                box.CurrentValue = 10;
+                Assert.Equal(5, box.CurrentValue);
+                box.CurrentValue = -1;
+                Assert.Equal(5, box.CurrentValue);
+                box.OffAllMode();
+                box.SetBiggerThanMode(0);
+                box.SetSmallerOrEqualMode(10);
+                box.CurrentValue = 0;
+                Assert.Equal(5, box.CurrentValue);
+                box.CurrentValue = 10;
+                Assert.Equal(10, box.CurrentValue);
+            });
         }
 
         [Fact]
         public void IntegerModeTruncates()
         {
-            var box = new NumberTextBox.NumberTextBox();
-            box.SetIntegerMode();
-            box.CurrentValue = 3.9;
-            Assert.Equal(3, box.CurrentValue);
-            box.CurrentValue = -3.9;
-            Assert.Equal(-3, box.CurrentValue);
+            App.Ui(() =>
+            {
+                var box = new NumberTextBox.NumberTextBox();
+                box.SetIntegerMode();
+                box.CurrentValue = 3.9;
+                Assert.Equal(3, box.CurrentValue);
+                box.CurrentValue = -3.9;
+                Assert.Equal(-3, box.CurrentValue);
+            });
         }
 
         [Fact]
         public void EnterCommitsValueAndRaisesUserReturn()
         {
-            var box = new NumberTextBox.NumberTextBox();
-            box.SetBiggerOrEqualMode(0);
-            int raised = 0;
-            box.UserReturn += (s, e) => raised++;
-            Inner(box).Text = "12\r\n";
-            Assert.Equal(12, box.CurrentValue);
-            Assert.Equal(1, raised);
-            Inner(box).Text = "-4\r\n";
-            Assert.Equal(12, box.CurrentValue);
-            Assert.Equal("12", Inner(box).Text);
-            Assert.Equal(2, raised);
+            App.Ui(() =>
+            {
+                var box = new NumberTextBox.NumberTextBox();
+                box.SetBiggerOrEqualMode(0);
+                int raised = 0;
+                box.UserReturn += (s, e) => raised++;
+                Inner(box).Text = "12\r\n";
+                Assert.Equal(12, box.CurrentValue);
+                Assert.Equal(1, raised);
+                Inner(box).Text = "-4\r\n";
+                Assert.Equal(12, box.CurrentValue);
+                Assert.Equal("12", Inner(box).Text);
+                Assert.Equal(2, raised);
+            });
         }
     }
 
+    [Collection("app")]
     public class WebCustomControl1Tests
     {
         [Fact]
         public void RendersItsText()
         {
-            var c = new NumberTextBox.WebCustomControl1();
-            Assert.Equal("", c.Text);
-            c.Text = "価格 <b>1</b>";
-            var sw = new StringWriter();
-            c.RenderControl(new HtmlTextWriter(sw));
-            Assert.Contains("価格 <b>1</b>", sw.ToString());
+            App.Ui(() =>
+            {
+                var c = new NumberTextBox.WebCustomControl1();
+                Assert.Equal("", c.Text);
+                c.Text = "価格 <b>1</b>";
+                var sw = new StringWriter();
+                c.RenderControl(new HtmlTextWriter(sw));
+                Assert.Contains("価格 <b>1</b>", sw.ToString());
+            });
         }
     }
 }
