@@ -391,7 +391,7 @@ namespace AmazonSearch
             else if (s == "jp-apparel" || s == "アパレル＆シューズ" || s == "アパレル&シューズ"
                 || s == "シューズ＆アパレル" || s == "シューズ&アパレル" )
             {
-                return "Baby";
+                return "Apparel";
             }
             return null;
         }

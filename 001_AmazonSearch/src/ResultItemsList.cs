@@ -70,7 +70,7 @@ namespace AmazonSearch
                 if (item != null)
                 {
                     ListViewItem lvi = new ListViewItem(Texts(++n, gsc, item));
-                    lvi.Tag = new GscAndResponsItem(gsc, item);
+                    lvi.Tag = GscAndResponsItem.AddAmazonOfferInfo(new GscAndResponsItem(gsc, item));
                     listView1.Items.Add(lvi);
                 }
             }

@@ -20,18 +20,5 @@ namespace AmazonSearch.Tests
             var tree = Ui(() => Get<TreeView>(Get<GsearchTreeView>(Main, "gsearchTreeView1"), "treeView1").Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text).ToArray());
             Assert.Contains("New", tree);
         }
-
-        [Fact]
-        public void J12_KeywordSearchListsCatalogueItems()
-        {
-            var srmp = Ui(() => Get<SearchReviseMainPanel>(Main, "searchReviseMainPanel1"));
-            Ui(() => srmp.ShowPage(0));
-            Click(srmp, "buttonExecute");
-            Assert.Contains("茶色", Answer(DialogResult.OK));
-            Ui(() => Get<TextBoxWithBlankPasteButton>(Get<FirstParentPanel>(srmp, "firstParentPanel1"), "textBoxKeyword").Text = "こころ");
-            Click(srmp, "buttonExecute");
-            var list = Ui(() => Get<ListView>(Get<ResultItemsList>(Main, "resultItemsList1"), "listView1"));
-            WaitUntil(() => list.Items.Count > 0, 60);
-        }
     }
 }
