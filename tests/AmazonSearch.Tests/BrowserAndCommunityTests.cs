@@ -238,6 +238,12 @@ namespace AmazonSearch.Tests
             Do(() => Call(f, "treeView1_AfterLabelEdit", FavTree, edit));
             Dialog("名前が必要です。");
             WaitUntil(() => edit.CancelEdit);
+            // aBr opens the favourite in the browser tab.
+            Select(node);
+            Click(f, "buttonABR");
+            Assert.Equal(1, Ui(() => Get<TabControl>(Main, "tabControl1").SelectedIndex));
+            Assert.Equal("http://www.amazon.co.jp/dp/B000MUS001/", Requested());
+            Menu("検索画面SToolStripMenuItem");
             // Deleting asks first; No keeps the node, Yes removes it.
             Select(node);
             Click(f, "buttonDelete");
@@ -363,6 +369,10 @@ namespace AmazonSearch.Tests
             var added = QueuedBy(() => Click(w, "buttonSearch"));
             Assert.Equal(new[] { "B000CLS003" }, added.Select(Id).ToArray());
             Assert.StartsWith("LM:", added[0].Name);
+            // The other button puts the ASIN into the search editor's lookup page.
+            Click(w, "buttonCondition");
+            var il = Ui(() => Get<ILFirstPanel>(Get<SearchReviseMainPanel>(Main, "searchReviseMainPanel1"), "ilFirstPanel1"));
+            Assert.Equal("B000CLS003", Ui(() => il.ConstructAndGetGSearchConditionBasedOnPanels(null).ILRequset.ItemId[0]));
             Click(w, "buttonClose");
 
             // A list the shop does not have: the service's error is shown.
