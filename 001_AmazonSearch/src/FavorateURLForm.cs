@@ -318,17 +318,17 @@ namespace AmazonSearch
             ///指定したパスのファイルにアクセス
             db = Db4o.OpenFile(Constant.UserSettingFileNameWithPath);
 
-            // The whole tree is rebuilt from the TreeView, starting at TopNode, into fresh clones.
+            // The whole tree is rebuilt from the TreeView, starting at the root node, into fresh clones.
             // So renames, drags and deletions made only on TreeNodes reach the file, while the Tag
             // objects held in the view are left as they are.
-            _rootURNI = MakeURLtreeNodeItem(this.treeView1.TopNode);
+            _rootURNI = MakeURLtreeNodeItem(_rootTreeNode);
             try
             {
 
                 if (_rootURNI != null)
                 {
                     // db4o stores the clone graph from the root down, following the child lists.
-                    // Only a non-null root is written, so a null TopNode leaves the file with no
+                    // Only a non-null root is written, so a null root node leaves the file with no
                     // Root, and the next load starts from the default tree.
                     db.Set(_rootURNI);
                 }

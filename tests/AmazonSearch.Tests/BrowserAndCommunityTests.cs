@@ -257,6 +257,26 @@ namespace AmazonSearch.Tests
         }
 
         [Fact]
+        public void J31_ScrolledTreeStillSavesWholeTree()
+        {
+            // Exit saves from the tree's root even when the root is selected and scrolled away.
+            for (int i = 0; i < 30; i++) AddFavourite("多数 " + i, "http://www.amazon.co.jp/dp/B000ELC00" + (i % 10) + "/?n=" + i);
+            var tv = FavTree;
+            TreeNode root = Ui(() => tv.Nodes[0]);
+            Select(root);
+            Ui(() => tv.TopNode = All(tv.Nodes).Last());
+            Assert.NotSame(root, Ui(() => tv.TopNode));
+            Ui(() => Call(Favourites, "Save"));
+            var fresh = Ui(() => new FavorateURLForm());
+            Ui(() => Call(fresh, "LoadFile"));
+            var ftv = Ui(() => Get<TreeView>(fresh, "treeView1"));
+            Assert.Equal("Root", Ui(() => ftv.Nodes[0].Text));
+            Assert.NotNull(FindNode(ftv, "多数 0"));
+            Ui(() => fresh.Dispose());
+            Click(Favourites, "buttonClose");
+        }
+
+        [Fact]
         public void J32_FavouriteSearchQueuesItemsOfItsPages()
         {
             AddFavourite("こころ J32", Kokoro);
