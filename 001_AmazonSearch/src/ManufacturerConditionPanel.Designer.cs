@@ -1,6 +1,6 @@
 namespace AmazonSearch
 {
-    partial class VedeoGamesConditionPanel
+    partial class ManufacturerConditionPanel
     {
         private System.ComponentModel.IContainer components = null;
 
@@ -18,7 +18,6 @@ namespace AmazonSearch
             this.textBoxManufacturer = new AmazonSearch.TextBoxWithBlankPasteButton();
             this.label2 = new System.Windows.Forms.Label();
             this.label3 = new System.Windows.Forms.Label();
-            this.videoGamesSortCB1 = new MSComboBox.VideoGamesSortCB();
             this.SuspendLayout();
             // 
             // textBoxManufacturer
@@ -48,26 +47,26 @@ namespace AmazonSearch
             this.label3.TabIndex = 15;
             this.label3.Text = "ソート順";
             // 
-            // videoGamesSortCB1
+            // sortCB1
             // 
-            this.videoGamesSortCB1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.videoGamesSortCB1.FormattingEnabled = true;
-            this.videoGamesSortCB1.IsUpward = false;
-            this.videoGamesSortCB1.Location = new System.Drawing.Point(73, 5);
-            this.videoGamesSortCB1.Name = "videoGamesSortCB1";
-            this.videoGamesSortCB1.Size = new System.Drawing.Size(159, 20);
-            this.videoGamesSortCB1.TabIndex = 13;
+            this.sortCB1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.sortCB1.FormattingEnabled = true;
+            this.sortCB1.IsUpward = false;
+            this.sortCB1.Location = new System.Drawing.Point(73, 5);
+            this.sortCB1.Name = "sortCB1";
+            this.sortCB1.Size = new System.Drawing.Size(159, 20);
+            this.sortCB1.TabIndex = 13;
             // 
-            // VedeoGamesConditionPanel
+            // ManufacturerConditionPanel
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.LightSteelBlue;
-            this.Controls.Add(this.videoGamesSortCB1);
+            this.Controls.Add(this.sortCB1);
             this.Controls.Add(this.textBoxManufacturer);
             this.Controls.Add(this.label2);
             this.Controls.Add(this.label3);
-            this.Name = "VedeoGamesConditionPanel";
+            this.Name = GetType().Name;
             this.Size = new System.Drawing.Size(361, 104);
             this.ResumeLayout(false);
             this.PerformLayout();
@@ -76,6 +75,6 @@ namespace AmazonSearch
         private TextBoxWithBlankPasteButton textBoxManufacturer;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label label3;
-        private MSComboBox.VideoGamesSortCB videoGamesSortCB1;
+        private MSComboBox.SortComboBox sortCB1;
     }
 }
