@@ -70,7 +70,8 @@ namespace AmazonSearch
                 if (item != null)
                 {
                     ListViewItem lvi = new ListViewItem(Texts(++n, gsc, item));
-                    lvi.Tag = new GscAndResponsItem(gsc, item);
+                    // ItemAmazonMainInfo とカートはアマゾン自身のオファーを AmazonOffer から読む
+                    lvi.Tag = GscAndResponsItem.AddAmazonOfferInfo(new GscAndResponsItem(gsc, item));
                     listView1.Items.Add(lvi);
                 }
             }
