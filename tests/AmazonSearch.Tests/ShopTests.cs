@@ -46,6 +46,7 @@ namespace AmazonSearch.Tests
                     Get<ConditionComboBox.ConditionComboBox>(fpp, "conditionComboBox1").Condition = AmazonProductAdvtApi2.Condition.All;
                 });
                 Click(srmp, "buttonExecute");
+                if (Ui(() => Application.OpenForms.Cast<Form>().Any(f => f.Modal && f.Visible))) Assert.Fail(Answer(DialogResult.OK));
                 WaitUntil(() => rows().Length > 0, 60);
             }
             return Ui(rows);
@@ -134,6 +135,11 @@ namespace AmazonSearch.Tests
             Click(info, "buttonCart");
             Assert.Equal(new[] { "こころ (新潮文庫)/Amazon.co.jp/2/￥ 840" }, Lines());
             Assert.NotEqual("", Constant.CartId);
+            // aBr: the item's page in the built-in browser.
+            Click(info, "buttonUrlSimpleOpen");
+            Assert.Equal(1, Tab());
+            Assert.StartsWith("http://www.amazon.co.jp/dp/" + Kokoro, Ui(() => Get<string>(Get<SimpleBrowser>(Main, "_simpleBrowser"), "_oldUrl")));
+            Menu("検索画面SToolStripMenuItem");
             Click(Big(), "buttonSmall");
             Assert.Equal(Ui(() => Get<Control>(Main, "splitContainer2")), Shown());
             // An item no one sells new through the shop: no cart, here or in the small panel.
@@ -244,11 +250,19 @@ namespace AmazonSearch.Tests
         public void J24_LinkHtmlForTheSelectedRows()
         {
             SetAssociateId("shoptest-22");
-            Select(Row(Kokoro), Row(Neko));
             var link = Ui(() => Get<LinkBig>(Main, "_linkBig"));
-            Click(Ui(() => Get<ResultItemsList>(Main, "resultItemsList1")), "buttonLink");
-            Assert.Equal(link, Shown());
+            var ril = Ui(() => Get<ResultItemsList>(Main, "resultItemsList1"));
             Func<string> html = () => Ui(() => Get<TextBox>(link, "textBoxHTML").Text);
+            // No row selected: an empty page.
+            var k = Row(Kokoro);
+            Select(k);
+            Ui(() => k.Selected = false);
+            Click(ril, "buttonLink");
+            Assert.Equal("", html());
+            Click(link, "button3");
+            Select(Row(Kokoro), Row(Neko));
+            Click(ril, "buttonLink");
+            Assert.Equal(link, Shown());
             Assert.Contains("<!-- begin 1/2  こころ (新潮文庫) -->", html());
             Assert.Contains("<!-- end 2/2  吾輩は猫である (新潮文庫) -->", html());
             Assert.Contains("gp/product/" + Kokoro + "?ie=UTF8&tag=shoptest-22&", html());
