@@ -7,7 +7,9 @@ using static AmazonSearch.Tests.App;
 namespace AmazonSearch.Tests
 {
     // Shell pages, help and version; the item's offer box, the cart, marketplace offers, the
-    // product description, associate links and the associate ID.
+    // product description, associate links and the associate ID. Constant is read only on the UI
+    // thread: Mono may run its static initialiser (which makes forms) when a test method is compiled,
+    // and the first thread to make a control receives every BackgroundWorker completion.
     [Collection("app")]
     public class ShopTests
     {
@@ -85,6 +87,7 @@ namespace AmazonSearch.Tests
 
         // A new cart, as after start-up: the next add creates it.
         static void NewCart() { Ui(() => Constant.CartId = ""); }
+        static string CartId() { return Ui(() => Constant.CartId); }
 
         static void SetAssociateId(string id, bool ok = true)
         {
@@ -113,7 +116,7 @@ namespace AmazonSearch.Tests
         public void J04_VersionAndOnlineHelpInTheBuiltInBrowser()
         {
             Menu("バージョン情報VToolStripMenuItem");
-            Assert.Contains("バージョン " + Constant.Ver, Answer(DialogResult.OK));
+            Assert.Contains("バージョン " + Ui(() => Constant.Ver), Answer(DialogResult.OK));
             // Mono's WebBrowser loads nothing: the browser tab is shown and told the help page.
             Menu("オンラインヘルプaBrToolStripMenuItem");
             Assert.Equal(1, Tab());
@@ -134,12 +137,16 @@ namespace AmazonSearch.Tests
             Assert.Equal("数量 2", Ui(() => Get<Label>(Small(), "labelCartNum").Text));
             Click(info, "buttonCart");
             Assert.Equal(new[] { "こころ (新潮文庫)/Amazon.co.jp/2/￥ 840" }, Lines());
-            Assert.NotEqual("", Constant.CartId);
+            Assert.NotEqual("", CartId());
             // aBr: the item's page in the built-in browser.
             Click(info, "buttonUrlSimpleOpen");
             Assert.Equal(1, Tab());
             Assert.StartsWith("http://www.amazon.co.jp/dp/" + Kokoro, Ui(() => Get<string>(Get<SimpleBrowser>(Main, "_simpleBrowser"), "_oldUrl")));
             Menu("検索画面SToolStripMenuItem");
+            // A discounted offer with stock and no points.
+            Select(Search(6, "ヘッドホン")[0]);
+            Assert.Equal(new[] { "￥ 2,320", "24%", "12", "" }, Ui(() => new[] { "textBoxDiscountPrice", "textBoxDiscount", "textBoxTotalNew", "textBoxPoint" }.Select(n => Get<TextBox>(info, n).Text).ToArray()));
+            Assert.Equal(new[] { true, true, false }, Ui(() => new[] { "panelDiscount", "panelTotalNew", "panelPoint" }.Select(n => Get<Panel>(info, n).Visible).ToArray()));
             Click(Big(), "buttonSmall");
             Assert.Equal(Ui(() => Get<Control>(Main, "splitContainer2")), Shown());
             // An item no one sells new through the shop: no cart, here or in the small panel.
@@ -154,7 +161,7 @@ namespace AmazonSearch.Tests
             NewCart();
             Select(Row(Kokoro));
             Click(Small(), "buttonCart");
-            string cartId = Constant.CartId;
+            string cartId = CartId();
             Assert.NotEqual("", cartId);
             Assert.Equal("￥ 420", SubTotal());
             // The same offer again: the service's error is shown and the cart stays.
@@ -164,7 +171,7 @@ namespace AmazonSearch.Tests
             // A second item goes into the same cart.
             Select(Row(Neko));
             Click(Small(), "buttonCart");
-            Assert.Equal(cartId, Constant.CartId);
+            Assert.Equal(cartId, CartId());
             Assert.Equal(new[] { "こころ (新潮文庫)/Amazon.co.jp/1/￥ 420", "吾輩は猫である (新潮文庫)/Amazon.co.jp/1/￥ 780" }, Lines());
             Assert.Equal("￥ 1,200", SubTotal());
             // Quantity typed and confirmed with Enter.
@@ -180,7 +187,7 @@ namespace AmazonSearch.Tests
             // The emptied cart is still the one used.
             Select(Row(Kokoro));
             Click(Small(), "buttonCart");
-            Assert.Equal(cartId, Constant.CartId);
+            Assert.Equal(cartId, CartId());
             Assert.Single(Lines());
         }
 
@@ -242,7 +249,7 @@ namespace AmazonSearch.Tests
             Assert.EndsWith("このアイテムに対する説明はありません。", Ui(() => Get<TextBox>(pd, "textBoxDescription").Text));
             Click(pd, "buttonClose");
             Assert.Equal(Big(), Shown());
-            Assert.False(Constant.ProductDescriptionShowed);
+            Assert.False(Ui(() => Constant.ProductDescriptionShowed));
             Click(Big(), "buttonSmall");
         }
 
@@ -275,7 +282,7 @@ namespace AmazonSearch.Tests
             Assert.Contains("gp/aw/rd.html?ie=UTF8&dl=1&uid=NULLGWDOCOMO&lc=msn&a=" + Neko + "&at=shoptest-22&", html());
             Assert.False(Ui(() => Get<Button>(link, "buttonPreview").Enabled));
             Ui(() => { Get<RadioButton>(link, "radioButtonPC").Checked = true; Get<RadioButton>(link, "radioButtonPCText").Checked = true; });
-            Assert.True(Constant.associate.IsForPC && Constant.associate.IsForPCandOnlyText);
+            Assert.True(Ui(() => Constant.associate.IsForPC && Constant.associate.IsForPCandOnlyText));
             Click(link, "button3");
             Assert.Equal(Ui(() => Get<Control>(Main, "splitContainer2")), Shown());
         }
@@ -288,14 +295,14 @@ namespace AmazonSearch.Tests
             SetAssociateId("");
             Assert.Equal(0, Ui(() => panelLink.Height));
             SetAssociateId("myshop-22");
-            Assert.Equal("myshop-22", Constant.associate.AssociateID);
+            Assert.Equal("myshop-22", Ui(() => Constant.associate.AssociateID));
             Assert.Equal("myshop-22", Ui(() => idBox.Text));
             Assert.Equal(28, Ui(() => panelLink.Height));
             SetAssociateId("other-22", false);
-            Assert.Equal("myshop-22", Constant.associate.AssociateID);
+            Assert.Equal("myshop-22", Ui(() => Constant.associate.AssociateID));
             // Written to Setting.set as the exit does, replacing the one stored.
             Ui(() => Call(Main, "SaveSettingFile"));
-            var db = com.db4o.Db4o.OpenFile(Constant.UserSettingFileNameWithPath);
+            var db = com.db4o.Db4o.OpenFile(Ui(() => Constant.UserSettingFileNameWithPath));
             try
             {
                 Assert.Equal(new[] { "myshop-22" }, db.Query<Associate>(a => true).Select(a => a.AssociateID).ToArray());
