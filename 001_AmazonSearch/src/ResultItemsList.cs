@@ -70,6 +70,7 @@ namespace AmazonSearch
                 if (item != null)
                 {
                     ListViewItem lvi = new ListViewItem(Texts(++n, gsc, item));
+                    // ItemAmazonMainInfo とカートはアマゾン自身のオファーを AmazonOffer から読む
                     lvi.Tag = GscAndResponsItem.AddAmazonOfferInfo(new GscAndResponsItem(gsc, item));
                     listView1.Items.Add(lvi);
                 }
