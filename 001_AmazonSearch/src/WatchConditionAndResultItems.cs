@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using AmazonProductAdvtApi;
 
@@ -5,8 +6,9 @@ namespace AmazonSearch
 {
     /// <summary>
     /// A watch condition together with the items its last run returned (null before it has run).
+    /// The waiting list sorts these by the time the watch is due, so its first one is due first.
     /// </summary>
-    public class WatchConditionAndResultItems
+    public class WatchConditionAndResultItems : IComparable<WatchConditionAndResultItems>
     {
         private WatchCondition _watchCondition;
         private List<Item> _resultItems;
@@ -15,6 +17,11 @@ namespace AmazonSearch
         {
             _watchCondition = watchCondition;
             _resultItems = resultItems;
+        }
+
+        public int CompareTo(WatchConditionAndResultItems other)
+        {
+            return _watchCondition.ScheduledExecuteDateTime().CompareTo(other._watchCondition.ScheduledExecuteDateTime());
         }
 
         public WatchCondition WatchConditon
