@@ -120,6 +120,13 @@ namespace AmazonSearch.Tests
         }
     }
 
+    // The program starts before any test of the collection is compiled: under Mono, compiling a
+    // method that reads Constant runs Constant's start-up code on the compiling thread.
+    public class AppFixture
+    {
+        public AppFixture() { App.Start(); }
+    }
+
     [CollectionDefinition("app", DisableParallelization = true)]
-    public class AppCollection { }
+    public class AppCollection : ICollectionFixture<AppFixture> { }
 }

@@ -35,8 +35,8 @@ namespace AmazonSearch.Tests
         static ListViewItem[] Search(int page, string keyword)
         {
             var list = Results();
-            Func<ListViewItem[]> rows = () => list.Items.Cast<ListViewItem>().Where(i =>
-                ((GscAndResponsItem)i.Tag).GSC.ISRequest.Keywords == keyword && ((GscAndResponsItem)i.Tag).GSC.ISRequest.MerchantId == "All").ToArray();
+            Func<ListViewItem[]> rows = () => list.Items.Cast<ListViewItem>().Select(i => new { i, r = ((GscAndResponsItem)i.Tag).GSC.ISRequest })
+                .Where(x => x.r != null && x.r.Keywords == keyword && x.r.MerchantId == "All").Select(x => x.i).ToArray();
             if (Ui(rows).Length == 0)
             {
                 var srmp = Ui(() => Get<SearchReviseMainPanel>(Main, "searchReviseMainPanel1"));
@@ -270,8 +270,11 @@ namespace AmazonSearch.Tests
             Select(Row(Kokoro), Row(Neko));
             Click(ril, "buttonLink");
             Assert.Equal(link, Shown());
-            Assert.Contains("<!-- begin 1/2  こころ (新潮文庫) -->", html());
-            Assert.Contains("<!-- end 2/2  吾輩は猫である (新潮文庫) -->", html());
+            // The rows come in list order, which an earlier column sort may have changed.
+            Assert.Matches("<!-- begin 1/2  (こころ|吾輩は猫である) \\(新潮文庫\\) -->", html());
+            Assert.Matches("<!-- end 2/2  (こころ|吾輩は猫である) \\(新潮文庫\\) -->", html());
+            Assert.Contains("こころ (新潮文庫) -->", html());
+            Assert.Contains("吾輩は猫である (新潮文庫) -->", html());
             Assert.Contains("gp/product/" + Kokoro + "?ie=UTF8&tag=shoptest-22&", html());
             Assert.Contains("creativeASIN=" + Neko, html());
             // Picture frame: colours without '#', border and window options.
