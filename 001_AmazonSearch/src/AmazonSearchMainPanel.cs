@@ -423,6 +423,8 @@ namespace AmazonSearch
                 // The chosen path becomes the current file before the new file is made and saved,
                 // since that step saves under Constant.currentFileName. On cancel nothing changes.
                 Constant.currentFileName = saveFileDialog1.FileName;
+                // A file the user chose to replace is removed, so the new root is not added to it.
+                System.IO.File.Delete(Constant.currentFileName);
             }
             else
             {

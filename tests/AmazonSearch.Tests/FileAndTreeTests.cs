@@ -411,6 +411,14 @@ namespace AmazonSearch.Tests
                 WaitUntil(() => Constant.currentFileName == F("j05.ajex"));
                 Assert.True(File.Exists(F("j05.ajex")));
                 Assert.Equal(new[] { "お気に入り", "New" }, Names(Root));
+                // A new file over an existing one replaces it: the file still opens.
+                Menu("新規作成ToolStripMenuItem");
+                Answer(DialogResult.No);
+                Answer(DialogResult.OK);
+                AnswerFile(Get<SaveFileDialog>(Main, "saveFileDialog1"), F("j05old.ajex"));
+                Answer(DialogResult.Yes);
+                WaitUntil(() => Constant.currentFileName == F("j05old.ajex"));
+                Assert.Equal(OpenFileState.Sucess, Constant.EnsureFileRegularityBeforLoad(F("j05old.ajex")));
             }
             finally { Restore(); }
         }
