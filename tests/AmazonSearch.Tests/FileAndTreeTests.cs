@@ -60,7 +60,8 @@ namespace AmazonSearch.Tests
         static void Drain()
         {
             var pe = Get<ProcessExecute>(Main, "processExecute1");
-            WaitUntil(() => pe.ReaminsInQue() == 0, 90);
+            for (int i = 0; i < 900 && pe.ReaminsInQue() > 0; i++) System.Threading.Thread.Sleep(100);
+            Assert.True(pe.ReaminsInQue() == 0, "queue stuck: " + string.Join(",", Queued().Select(g => g.Name + "/" + g.SearchState)));
         }
 
         static void Select(TreeNode n) { Ui(() => Tv.SelectedNode = n); }
@@ -94,6 +95,18 @@ namespace AmazonSearch.Tests
             Select(n);
             var menu = Ui(() => (ContextMenuStrip)Call(Gtv, "GetContextMenuAccordingTo", ((GTreeNodeItem)n.Tag).TreeNodeType));
             Do(() => menu.Items.Cast<ToolStripItem>().First(i => i.Text == text).PerformClick());
+        }
+
+        // Drops drag on the node onto, as the tree's DragDrop handler receives it (Ctrl held: a copy).
+        static DragDropEffects Drop(TreeNode drag, TreeNode onto)
+        {
+            return Ui(() =>
+            {
+                var p = Tv.PointToScreen(new System.Drawing.Point(onto.Bounds.X + 2, onto.Bounds.Y + 2));
+                var e = new DragEventArgs(new DataObject(drag), 8, p.X, p.Y, DragDropEffects.All, DragDropEffects.Copy);
+                Call(Gtv, "treeView1_DragDrop", Tv, e);
+                return e.Effect;
+            });
         }
 
         static Setting StoredSetting(out int emails, out int sounds, out int associates)
@@ -248,7 +261,7 @@ namespace AmazonSearch.Tests
                 var leaf = Child(folder, "L8");
                 MenuItem(leaf, "検索条件削除");
                 Assert.Contains("検索条件を削除します", Answer(DialogResult.Yes));
-                Assert.Null(Child(folder, "L8"));
+                WaitUntil(() => !folder.Nodes.Cast<TreeNode>().Any(c => c.Text == "L8"));
                 Assert.Same(newNode, Ui(() => Tv.SelectedNode));
                 Select(folder);
                 Click(Gtv, "buttonDelete");
@@ -274,6 +287,30 @@ namespace AmazonSearch.Tests
                 Assert.Equal("F8b", Ui(() => folder.Text));
                 Ui(() => { Gtv.Save(); Gtv.LoadCurrentFile(); });
                 Assert.Equal(new[] { "F8b" }, Names(Child(Root, "New")));
+            }
+            finally { Restore(); }
+        }
+
+        [Fact]
+        public void J08_DropCopiesIntoFoldersAndBeforeSearches()
+        {
+            Fresh("j08c.ajex");
+            try
+            {
+                Ui(() => Call(Main, "ShowSearchPage"));
+                var newNode = Child(Root, "New");
+                var folder = AddFolder(newNode);
+                Leaf("A8");
+                Leaf("B8");
+                Drop(Child(newNode, "B8"), folder);
+                Assert.Equal(new[] { "B8" }, Names(folder));
+                Drop(Child(newNode, "B8"), Child(newNode, "A8"));
+                Assert.Equal(DragDropEffects.None, Drop(newNode, folder));
+                var expected = new[] { "新しいフォルダ", "B8", "A8", "B8" };
+                Assert.Equal(expected, Names(newNode));
+                Ui(() => { Gtv.Save(); Gtv.LoadCurrentFile(); });
+                Assert.Equal(expected, Names(Child(Root, "New")));
+                Assert.Equal(new[] { "B8" }, Names(Child(Child(Root, "New"), "新しいフォルダ")));
             }
             finally { Restore(); }
         }
