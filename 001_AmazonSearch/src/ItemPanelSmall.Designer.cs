@@ -35,7 +35,7 @@ namespace AmazonSearch
             this.buttonGSC = new System.Windows.Forms.Button();
             this.buttonAsin = new System.Windows.Forms.Button();
             this.buttonUrlSimpleOpen = new System.Windows.Forms.Button();
-            this.labelCartNum = new System.Windows.Forms.Label();
+            this.numericUpDownCartNum = new System.Windows.Forms.NumericUpDown();
             this.buttonCart = new System.Windows.Forms.Button();
             this.flowLayoutPanel1 = new System.Windows.Forms.FlowLayoutPanel();
             this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
@@ -49,7 +49,7 @@ namespace AmazonSearch
             this.panelTop.Controls.Add(this.buttonGSC);
             this.panelTop.Controls.Add(this.buttonAsin);
             this.panelTop.Controls.Add(this.buttonUrlSimpleOpen);
-            this.panelTop.Controls.Add(this.labelCartNum);
+            this.panelTop.Controls.Add(this.numericUpDownCartNum);
             this.panelTop.Controls.Add(this.buttonCart);
             this.panelTop.Dock = System.Windows.Forms.DockStyle.Top;
             this.panelTop.Location = new System.Drawing.Point(0, 0);
@@ -113,14 +113,16 @@ namespace AmazonSearch
             this.buttonUrlSimpleOpen.UseVisualStyleBackColor = true;
             this.buttonUrlSimpleOpen.Click += new System.EventHandler(this.buttonUrlSimpleOpen_Click);
             // 
-            // labelCartNum
+            // numericUpDownCartNum
             // 
-            this.labelCartNum.AutoSize = true;
-            this.labelCartNum.Location = new System.Drawing.Point(201, 28);
-            this.labelCartNum.Name = "labelCartNum";
-            this.labelCartNum.Size = new System.Drawing.Size(50, 12);
-            this.labelCartNum.TabIndex = 5;
-            this.labelCartNum.Text = "数量 1";
+            this.numericUpDownCartNum.Location = new System.Drawing.Point(203, 24);
+            this.numericUpDownCartNum.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
+            this.numericUpDownCartNum.Name = "numericUpDownCartNum";
+            this.numericUpDownCartNum.Size = new System.Drawing.Size(46, 19);
+            this.numericUpDownCartNum.TabIndex = 5;
+            this.toolTip1.SetToolTip(this.numericUpDownCartNum, "数量");
+            this.numericUpDownCartNum.Value = new decimal(new int[] { 1, 0, 0, 0 });
+            this.numericUpDownCartNum.ValueChanged += new System.EventHandler(this.numericUpDownCartNum_ValueChanged);
             // 
             // buttonCart
             // 
@@ -163,7 +165,7 @@ namespace AmazonSearch
         private System.Windows.Forms.Button buttonGSC;
         private System.Windows.Forms.Button buttonAsin;
         private System.Windows.Forms.Button buttonUrlSimpleOpen;
-        private System.Windows.Forms.Label labelCartNum;
+        private System.Windows.Forms.NumericUpDown numericUpDownCartNum;
         private System.Windows.Forms.Button buttonCart;
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel1;
         private System.Windows.Forms.ToolTip toolTip1;

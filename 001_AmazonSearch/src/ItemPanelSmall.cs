@@ -12,6 +12,7 @@ namespace AmazonSearch
         private MainControl _mainControl;
         private string _amazonAsin = "";
         private int _cartnum = 1;
+        private bool _accepting;
         private string _url = "";
         private string _title = "";
 
@@ -51,7 +52,9 @@ namespace AmazonSearch
             _url = url;
             _title = title;
             textBoxTitle.Text = title;
-            labelCartNum.Text = "数量 " + cartnum;
+            _accepting = true;
+            numericUpDownCartNum.Value = cartnum;
+            _accepting = false;
             buttonCart.Enabled = avaiable;
             buttonAsin.Enabled = avaiable;
             buttonUrlSimpleOpen.Enabled = !string.IsNullOrEmpty(url);
@@ -80,6 +83,15 @@ namespace AmazonSearch
         private void buttonCart_Click(object sender, EventArgs e)
         {
             _mainControl.PutMeIncartForAmazonFormItemPanelSmall(_amazonAsin, _cartnum);
+        }
+
+        // The user's quantity goes to the offer box, which hands its state back here.
+        private void numericUpDownCartNum_ValueChanged(object sender, EventArgs e)
+        {
+            if (!_accepting)
+            {
+                _mainControl.ChangeCartNumToItemAmazonMainInfo((int)numericUpDownCartNum.Value);
+            }
         }
 
         private void buttonUrlSimpleOpen_Click(object sender, EventArgs e)

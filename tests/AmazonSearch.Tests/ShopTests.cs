@@ -132,9 +132,11 @@ namespace AmazonSearch.Tests
             Click(Small(), "buttonBig");
             var info = Ui(() => Get<ItemAmazonMainInfo>(Big(), "itemAmazonMainInfo1"));
             Assert.Equal(new[] { "￥ 420", "在庫あり。", "4pt", "￥ 420" }, Ui(() => new[] { "textBoxAmazonPrice", "textBoxShipment", "textBoxPoint", "textBoxNormalPrice" }.Select(n => Get<TextBox>(info, n).Text).ToArray()));
-            // The quantity goes to the small panel too.
-            Ui(() => Get<NumericUpDown>(info, "numericUpDown1").Value = 2);
-            Assert.Equal("数量 2", Ui(() => Get<Label>(Small(), "labelCartNum").Text));
+            // The quantity goes to the small panel, and the small panel's back to the offer box.
+            Ui(() => Get<NumericUpDown>(info, "numericUpDown1").Value = 3);
+            Assert.Equal(3, Ui(() => Get<NumericUpDown>(Small(), "numericUpDownCartNum").Value));
+            Ui(() => Get<NumericUpDown>(Small(), "numericUpDownCartNum").Value = 2);
+            Assert.Equal(2, Ui(() => Get<NumericUpDown>(info, "numericUpDown1").Value));
             Click(info, "buttonCart");
             Assert.Equal(new[] { "こころ (新潮文庫)/Amazon.co.jp/2/￥ 840" }, Lines());
             Assert.NotEqual("", CartId());
