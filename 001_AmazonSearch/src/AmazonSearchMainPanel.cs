@@ -454,15 +454,7 @@ namespace AmazonSearch
         }
         private void アプリケーションの終了ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // Same cancel rule as FormClosing.
-            bool isCanceled= _mainControl.EnsureFileSaveOrIsCancel();
-            if (isCanceled)
-            {
-                return;
-            }
-            SaveSettingFile();
-            SaveWatchingConditionsToSettingFile();
-            // Close raises FormClosing, which runs the save-prompt and settings steps again.
+            // Close raises FormClosing, which runs the save prompt and the settings steps once.
             this.Close();
         }
         private void すべてToolStripMenuItem_Click(object sender, EventArgs e)

@@ -1818,6 +1818,7 @@ namespace AmazonSearch
         public void GsearchConditionInit()
         {
             InitAllSearchConditonUnderThis(_rootTreeNode);
+            Constant.isFileDirty = true;
             System.Windows.Forms.MessageBox.Show("すべての検索条件の使用回数を０にして、最新使用日を定義日と同じにしました。");
         }
         /// <summary>

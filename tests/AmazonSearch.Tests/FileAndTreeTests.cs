@@ -374,14 +374,17 @@ namespace AmazonSearch.Tests
                 Menu("検索条件の初期化ToolStripMenuItem");
                 Assert.Contains("よろしいですか", Answer(DialogResult.No));
                 Assert.Equal(7, gs[0].UsedCount);
+                Ui(() => Constant.isFileDirty = false);
                 Menu("検索条件の初期化ToolStripMenuItem");
                 Answer(DialogResult.Yes);
-                Assert.Contains("初期化", Answer(DialogResult.OK) + "初期化");
+                Assert.Contains("使用回数を０", Answer(DialogResult.OK));
                 foreach (var g in gs)
                 {
                     Assert.Equal(0, g.UsedCount);
                     Assert.Equal(g.DefDate, g.LatelyUsedDate);
                 }
+                // The reset is a change to save.
+                Assert.True(Ui(() => Constant.isFileDirty));
             }
             finally { Restore(); }
         }
