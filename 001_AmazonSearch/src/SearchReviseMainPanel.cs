@@ -156,10 +156,6 @@ namespace AmazonSearch
         private void buttonReserve_Click(object sender, EventArgs e)
         {
             GSearchCondition gsc = GetCondition();
-            if (!IsFilled(gsc))
-            {
-                return;
-            }
             if (_isGscFormMode)
             {
                 // The dialog refuses a condition it already lists and then reselects its rows.
@@ -180,10 +176,6 @@ namespace AmazonSearch
             // Always a new condition: the overwrite gives the replacement its own DefDate, by
             // which the old one is still found.
             GSearchCondition gsc = ConstructCondition();
-            if (!IsFilled(gsc))
-            {
-                return;
-            }
             if (_isGscFormMode)
             {
                 _gSearchConditionForm.OverWriteThisToGSCFFromSRMPC(gsc);
@@ -193,16 +185,6 @@ namespace AmazonSearch
                 _mainControl.overWriteThisToGSearchTreeFromSearchReviseMPC(gsc);
             }
             Bind(gsc);
-        }
-
-        static bool IsFilled(GSearchCondition gsc)
-        {
-            if (!gsc.SearchOrLookUpConditionFilFulled)
-            {
-                MessageBox.Show("茶色の文字の部分の少なくとも一つは入力してください");
-                return false;
-            }
-            return true;
         }
 
         /// <summary>

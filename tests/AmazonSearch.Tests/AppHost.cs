@@ -108,7 +108,7 @@ namespace AmazonSearch.Tests
         {
             Form dlg = null;
             WaitUntil(() => (dlg = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible)) != null, seconds);
-            return Ui(() =>
+            string shown = Ui(() =>
             {
                 // A message box draws its text itself: read its string fields too.
                 string text = dlg.Text + "|" + string.Join("|", dlg.Controls.Cast<Control>().Select(c => c.Text))
@@ -117,6 +117,9 @@ namespace AmazonSearch.Tests
                 dlg.DialogResult = answer;
                 return text;
             });
+            // The next action must not mistake this closing dialog for its own.
+            WaitUntil(() => dlg.IsDisposed || !dlg.Visible, seconds);
+            return shown;
         }
     }
 
