@@ -1,6 +1,6 @@
 // Stands in for the shop's web pages (www.amazon.co.jp) that the program reads with HttpWebRequest:
 // a reviewer's profile (/gp/pdp/profile/{id}), member reviews (/gp/cdp/member-reviews/{id}, 10 a
-// page), listmania lists by author (/gp/richpub/listmania/byauthor/{id}[/?page=N], 10 a page) and
+// page), listmania lists by author (/gp/richpub/listmania/byauthor/{id}[/?page=N], 10 a page from page 0) and
 // an item's detail page (/dp/{ASIN}, /gp/product/{ASIN}). A small HTTP server on 127.0.0.1, used as
 // the program's http_proxy (the request line then holds the absolute URL). Pages are rendered from
 // the catalogue stand-in in Shift_JIS, in the shape the program's patterns read. Other paths: 404.
@@ -96,7 +96,9 @@ namespace Stubs
                 int page = p.Success ? int.Parse(p.Groups[1].Value) : 1;
                 if (m.Groups[1].Value == "pdp/profile") return Profile(id, name, reviews.Count, lists.Count);
                 if (m.Groups[1].Value == "cdp/member-reviews") return MemberReviews(cat, id, name, reviews, page);
-                return ListsByAuthor(cat, id, name, lists, page);
+                // The list pages count from 0, as the program does: the page without a number is
+                // page 0 and links to page=1.
+                return ListsByAuthor(cat, id, name, lists, p.Success ? page : 0);
             }
             m = Regex.Match(path, @"^/(dp|gp/product)/([A-Z0-9]{10})([/?%].*)?$");
             CatItem item = m.Success ? cat.FindItem(m.Groups[2].Value) : null;
@@ -150,7 +152,7 @@ namespace Stubs
 
         static string ListsByAuthor(CatalogueData cat, string id, string name, System.Collections.Generic.List<CatList> lists, int page)
         {
-            int from = (page - 1) * PerPage, to = Math.Min(lists.Count, from + PerPage);
+            int from = page * PerPage, to = Math.Min(lists.Count, from + PerPage);
             var sb = new StringBuilder(Heading(id, name));
             sb.Append("<div>リストマニア <b>" + (from < to ? from + 1 : 0) + "-" + to + " / " + lists.Count + "</b></div>\n<table>\n");
             foreach (CatList l in lists.Skip(from).Take(PerPage))
