@@ -21,7 +21,13 @@ namespace AmazonSearch.Tests
 
         public static string DataDir
         {
-            get { return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "AmazonJExplorer"); }
+            get
+            {
+                // The program's own folder name, as Program.cs keeps it.
+                string name = (string)typeof(AmazonSearchMainPanel).Assembly.GetType("AmazonSearch.Program")
+                    .GetField("strAppConstName", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+                return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), name);
+            }
         }
 
         public static void Start()
