@@ -175,6 +175,7 @@ namespace AmazonSearch
             // 
             // itemAmazonMainInfo1
             // 
+            this.itemAmazonMainInfo1.AutoSize = true;
             this.itemAmazonMainInfo1.Dock = DockStyle.Top;
             this.itemAmazonMainInfo1.Location = new Point(0, 0);
             this.itemAmazonMainInfo1.Name = "itemAmazonMainInfo1";
@@ -351,6 +352,8 @@ namespace AmazonSearch
             // 
             // ItemPanelBig
             // 
+            this.AutoScaleDimensions = new SizeF(6F, 12F);
+            this.AutoScaleMode = AutoScaleMode.Font;
             this.BackColor = Color.WhiteSmoke;
             this.Controls.Add(this.panelFill);
             this.Controls.Add(this.panelTop);

@@ -29,7 +29,7 @@ namespace AmazonSearch
             _indicatePanels = new Label[names.Length];
             for (int i = 0; i < names.Length; i++)
             {
-                _indicatePanels[i] = new Label { BorderStyle = BorderStyle.FixedSingle, Location = new Point(222 + i * 54, 5), Size = new Size(52, 16), Text = names[i], TextAlign = ContentAlignment.MiddleCenter };
+                _indicatePanels[i] = new Label { BorderStyle = BorderStyle.FixedSingle, Location = new Point(buttonAsin.Right + 6 + i * 54, 5), Size = new Size(52, 16), Text = names[i], TextAlign = ContentAlignment.MiddleCenter };
                 panelTop.Controls.Add(_indicatePanels[i]);
             }
             ShowIndicatePanelAccordingToCondition();

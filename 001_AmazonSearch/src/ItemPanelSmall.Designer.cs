@@ -147,6 +147,8 @@ namespace AmazonSearch
             // 
             // ItemPanelSmall
             // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.flowLayoutPanel1);
             this.Controls.Add(this.panelTop);
             this.Name = "ItemPanelSmall";

@@ -131,6 +131,8 @@ namespace AmazonSearch.Tests
             Select(Row(Kokoro));
             Click(Small(), "buttonBig");
             var info = Ui(() => Get<ItemAmazonMainInfo>(Big(), "itemAmazonMainInfo1"));
+            // The offer box's quantity and cart button lie inside the enlarged panel's main info.
+            Assert.True(Ui(() => Get<GroupBox>(info, "groupBox1").Bottom <= info.ClientSize.Height));
             Assert.Equal(new[] { "￥ 420", "在庫あり。", "4pt", "￥ 420" }, Ui(() => new[] { "textBoxAmazonPrice", "textBoxShipment", "textBoxPoint", "textBoxNormalPrice" }.Select(n => Get<TextBox>(info, n).Text).ToArray()));
             // The quantity goes to the small panel, and the small panel's back to the offer box.
             Ui(() => Get<NumericUpDown>(info, "numericUpDown1").Value = 3);
