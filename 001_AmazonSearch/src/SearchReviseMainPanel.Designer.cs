@@ -24,10 +24,14 @@ namespace AmazonSearch
             this.buttonExecute = new System.Windows.Forms.Button();
             this.buttonReserve = new System.Windows.Forms.Button();
             this.buttonOverWrite = new System.Windows.Forms.Button();
+            this.checkBoxNotice = new System.Windows.Forms.CheckBox();
+            this.numericUpDownNoticeDays = new System.Windows.Forms.NumericUpDown();
+            this.labelNoticeDays = new System.Windows.Forms.Label();
             this.tabControl1.SuspendLayout();
             this.tabPageIS.SuspendLayout();
             this.tabPageIL.SuspendLayout();
             this.panelButtons.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownNoticeDays)).BeginInit();
             this.SuspendLayout();
             // 
             // tabControl1
@@ -38,7 +42,7 @@ namespace AmazonSearch
             this.tabControl1.Location = new System.Drawing.Point(0, 0);
             this.tabControl1.Name = "tabControl1";
             this.tabControl1.SelectedIndex = 0;
-            this.tabControl1.Size = new System.Drawing.Size(336, 423);
+            this.tabControl1.Size = new System.Drawing.Size(336, 399);
             this.tabControl1.TabIndex = 0;
             // 
             // tabPageIS
@@ -84,10 +88,13 @@ namespace AmazonSearch
             this.panelButtons.Controls.Add(this.buttonExecute);
             this.panelButtons.Controls.Add(this.buttonReserve);
             this.panelButtons.Controls.Add(this.buttonOverWrite);
+            this.panelButtons.Controls.Add(this.checkBoxNotice);
+            this.panelButtons.Controls.Add(this.numericUpDownNoticeDays);
+            this.panelButtons.Controls.Add(this.labelNoticeDays);
             this.panelButtons.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.panelButtons.Location = new System.Drawing.Point(0, 423);
+            this.panelButtons.Location = new System.Drawing.Point(0, 399);
             this.panelButtons.Name = "panelButtons";
-            this.panelButtons.Size = new System.Drawing.Size(336, 32);
+            this.panelButtons.Size = new System.Drawing.Size(336, 56);
             this.panelButtons.TabIndex = 1;
             // 
             // buttonExecute
@@ -120,6 +127,30 @@ namespace AmazonSearch
             this.buttonOverWrite.UseVisualStyleBackColor = true;
             this.buttonOverWrite.Click += new System.EventHandler(this.buttonOverWrite_Click);
             // 
+            // checkBoxNotice
+            // 
+            this.checkBoxNotice.Location = new System.Drawing.Point(6, 31);
+            this.checkBoxNotice.Name = "checkBoxNotice";
+            this.checkBoxNotice.Size = new System.Drawing.Size(80, 20);
+            this.checkBoxNotice.TabIndex = 3;
+            this.checkBoxNotice.Text = "お知らせ";
+            // 
+            // numericUpDownNoticeDays
+            // 
+            this.numericUpDownNoticeDays.Location = new System.Drawing.Point(90, 32);
+            this.numericUpDownNoticeDays.Maximum = new decimal(new int[] { 999, 0, 0, 0 });
+            this.numericUpDownNoticeDays.Name = "numericUpDownNoticeDays";
+            this.numericUpDownNoticeDays.Size = new System.Drawing.Size(50, 19);
+            this.numericUpDownNoticeDays.TabIndex = 4;
+            this.numericUpDownNoticeDays.Value = new decimal(new int[] { 14, 0, 0, 0 });
+            // 
+            // labelNoticeDays
+            // 
+            this.labelNoticeDays.Location = new System.Drawing.Point(144, 35);
+            this.labelNoticeDays.Name = "labelNoticeDays";
+            this.labelNoticeDays.Size = new System.Drawing.Size(120, 16);
+            this.labelNoticeDays.Text = "日後（最終使用日から）";
+            // 
             // SearchReviseMainPanel
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
@@ -132,6 +163,7 @@ namespace AmazonSearch
             this.tabPageIS.ResumeLayout(false);
             this.tabPageIL.ResumeLayout(false);
             this.panelButtons.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.numericUpDownNoticeDays)).EndInit();
             this.ResumeLayout(false);
         }
 
@@ -144,5 +176,8 @@ namespace AmazonSearch
         private System.Windows.Forms.Button buttonExecute;
         private System.Windows.Forms.Button buttonReserve;
         private System.Windows.Forms.Button buttonOverWrite;
+        private System.Windows.Forms.CheckBox checkBoxNotice;
+        private System.Windows.Forms.NumericUpDown numericUpDownNoticeDays;
+        private System.Windows.Forms.Label labelNoticeDays;
     }
 }

@@ -22,6 +22,8 @@ namespace AmazonSearch
         // not reused, so running or saving it again makes a new condition.
         private bool _isDirty;
         private int _rememberedTab;
+        private bool _rememberedNoticeOn;
+        private decimal _rememberedNoticeDays;
         private bool _fromAsinMadeGSC;
 
         public SearchReviseMainPanel()
@@ -91,6 +93,8 @@ namespace AmazonSearch
                 tabControl1.SelectedIndex = 1;
                 ilFirstPanel1.ShowConditionOnPanel(gSearchCondition);
             }
+            checkBoxNotice.Checked = gSearchCondition.NoticeTimeOn;
+            numericUpDownNoticeDays.Value = gSearchCondition.NoticeTimeSpanDays;
             Bind(gSearchCondition);
         }
 
@@ -201,9 +205,9 @@ namespace AmazonSearch
         }
 
         /// <summary>
-        /// Builds from the selected tab. The response groups are what the result and item views
-        /// read: attributes, images, reviews, browse nodes, similar items and listmania (Large),
-        /// every offer (OfferFull) and the variations.
+        /// Builds from the selected tab and the notice settings. The response groups are what the
+        /// result and item views read: attributes, images, reviews, browse nodes, similar items and
+        /// listmania (Large), every offer (OfferFull) and the variations.
         /// </summary>
         GSearchCondition ConstructCondition()
         {
@@ -213,12 +217,15 @@ namespace AmazonSearch
             StringBuilder sb = new StringBuilder();
             ((ImakeUpNamable)panel).MakeUpName(sb);
             gsc.Name = sb.ToString();
+            gsc.NoticeTimeOn = checkBoxNotice.Checked;
+            gsc.NoticeTimeSpanDays = (int)numericUpDownNoticeDays.Value;
             return gsc;
         }
 
         bool IsChanged()
         {
-            if (_isDirty || _rememberedTab != tabControl1.SelectedIndex)
+            if (_isDirty || _rememberedTab != tabControl1.SelectedIndex
+                || _rememberedNoticeOn != checkBoxNotice.Checked || _rememberedNoticeDays != numericUpDownNoticeDays.Value)
             {
                 return true;
             }
@@ -248,12 +255,16 @@ namespace AmazonSearch
             firstParentPanel1.RememberStateOfThisTime();
             ilFirstPanel1.RememberStateOfThisTime();
             _rememberedTab = tabControl1.SelectedIndex;
+            _rememberedNoticeOn = checkBoxNotice.Checked;
+            _rememberedNoticeDays = numericUpDownNoticeDays.Value;
         }
 
         void ClearPanels()
         {
             firstParentPanel1.Clear();
             ilFirstPanel1.Clear();
+            checkBoxNotice.Checked = false;
+            numericUpDownNoticeDays.Value = 14;
         }
 
         void UpdateButtons()

@@ -67,17 +67,35 @@ namespace AmazonSearch.Tests
         static void Select(TreeNode n) { Ui(() => Tv.SelectedNode = n); }
 
         // Stores an item lookup under the folder (New when none), as the editor's reserve button does.
-        static GSearchCondition Leaf(string name, double daysAgo = 0, bool notice = false, int span = 14, TreeNode into = null)
+        static GSearchCondition Leaf(string name, double daysAgo = 0, TreeNode into = null)
         {
             var g = Constant.MakeGsearchConditonFromAsin("4101010013", name);
             g.LatelyUsedDate = DateTime.Now.AddDays(-daysAgo);
-            g.NoticeTimeOn = notice;
-            g.NoticeTimeSpanDays = span;
             Ui(() =>
             {
                 if (into == null) Gtv.SetFocusOnNew(); else Tv.SelectedNode = into;
                 Call(Gtv, "ReserveTHisGSC", g);
             });
+            return g;
+        }
+
+        // Composes a book keyword search in the editor with its notice (お知らせ, days) and stores it
+        // under the folder (New when none) with 保存; daysAgo is when it was last used.
+        static GSearchCondition Saved(string keyword, bool notice, int days, double daysAgo = 0, TreeNode into = null)
+        {
+            var srmp = Get<SearchReviseMainPanel>(Main, "searchReviseMainPanel1");
+            Ui(() =>
+            {
+                srmp.ShowPage(0);
+                if (into == null) Gtv.SetFocusOnNew(); else Tv.SelectedNode = into;
+                Get<TextBoxWithBlankPasteButton>(Get<FirstParentPanel>(srmp, "firstParentPanel1"), "textBoxKeyword").Text = keyword;
+                Get<CheckBox>(srmp, "checkBoxNotice").Checked = notice;
+                Get<NumericUpDown>(srmp, "numericUpDownNoticeDays").Value = days;
+            });
+            Click(srmp, "buttonReserve");
+            var g = Ui(() => Get<GSearchCondition>(srmp, "_gSearchCondition"));
+            Assert.Equal(keyword, g.ISRequest.Keywords);
+            g.LatelyUsedDate = DateTime.Now.AddDays(-daysAgo);
             return g;
         }
 
@@ -344,17 +362,17 @@ namespace AmazonSearch.Tests
             Fresh("j10.ajex");
             try
             {
-                var due = Leaf("D10", 20, true);
-                var edge = Leaf("E10", 0, true);
+                var today = Saved("T10", true, 0);
+                var due = Saved("D10", true, 14, 20);
+                var edge = Saved("E10", true, 14);
                 edge.LatelyUsedDate = DateTime.Today.AddDays(-14).AddHours(23.9);
-                var shortSpan = Leaf("S10", 3, true, 2);
-                var notYet = Leaf("N10", 13, true);
-                var off = Leaf("O10", 100, false);
+                var notYet = Saved("N10", true, 14, 13);
+                var off = Saved("O10", false, 0);
                 var folder = AddFolder(Child(Root, "New"));
-                var nested = Leaf("F10", 30, true, into: folder);
+                var nested = Saved("F10", true, 14, 30, folder);
                 Menu("お知らせ日を過ぎたものの一括検索ToolStripMenuItem");
                 var q = Queued();
-                foreach (var g in new[] { due, edge, shortSpan, nested }) Assert.Contains(g, q);
+                foreach (var g in new[] { today, due, edge, nested }) Assert.Contains(g, q);
                 Assert.DoesNotContain(notYet, q);
                 Assert.DoesNotContain(off, q);
                 Drain();
@@ -395,14 +413,9 @@ namespace AmazonSearch.Tests
             Fresh("j14.ajex");
             try
             {
-                var req = new ItemSearchRequest { SearchIndex = "Books", Keywords = "こころ" };
-                var a = new GSearchCondition("A14", req, 1, 10, false, 1);
-                a.SearchOrLookUpConditionFilFulled = true;
-                a.NoticeTimeOn = true;
-                a.LatelyUsedDate = DateTime.Now.AddDays(-20);
+                var a = Saved("こころ", true, 0);
                 a.UsedCount = 3;
-                Ui(() => { Gtv.SetFocusOnNew(); Call(Gtv, "ReserveTHisGSC", a); });
-                var b = Leaf("B14", 2, true);
+                var b = Leaf("B14", 2);
                 b.UsedCount = 1;
                 Leaf("C14").UsedCount = 2;
                 Menu("検索条件ToolStripMenuItem");
@@ -411,15 +424,15 @@ namespace AmazonSearch.Tests
                 var form = Ui(() => Application.OpenForms.OfType<GSearchConditionForm>().First());
                 var lv = Get<ListView>(form, "listView1");
                 Func<string[]> rows = () => Ui(() => lv.Items.Cast<ListViewItem>().Select(i => i.Text).ToArray());
-                Assert.Equal(new[] { "C14", "B14", "A14" }, rows());
+                Assert.Equal(new[] { "C14", "B14", a.Name }, rows());
                 Ui(() => Get<RadioButton>(form, "radioButtonToDo").Checked = true);
-                Assert.Equal(new[] { "A14" }, rows());
+                Assert.Equal(new[] { a.Name }, rows());
                 Ui(() => Get<RadioButton>(form, "radioButtonGenre").Checked = true);
-                Assert.Equal(new[] { "A14" }, rows());
+                Assert.Equal(new[] { a.Name }, rows());
                 Ui(() => Get<RadioButton>(form, "radioButtonAll").Checked = true);
                 Ui(() => Call(form, "listView1_ColumnClick", lv, new ColumnClickEventArgs(1)));
                 var byUse = rows();
-                Assert.True(byUse.SequenceEqual(new[] { "B14", "C14", "A14" }) || byUse.SequenceEqual(new[] { "A14", "C14", "B14" }), string.Join(",", byUse));
+                Assert.True(byUse.SequenceEqual(new[] { "B14", "C14", a.Name }) || byUse.SequenceEqual(new[] { a.Name, "C14", "B14" }), string.Join(",", byUse));
                 Ui(() => Call(form, "listView1_ColumnClick", lv, new ColumnClickEventArgs(1)));
                 Assert.Equal(Enumerable.Reverse(byUse).ToArray(), rows());
                 Ui(() => lv.Items.Cast<ListViewItem>().First(i => i.Text == "B14").Selected = true);
@@ -432,7 +445,7 @@ namespace AmazonSearch.Tests
                 WaitUntil(() => !rows().Contains("C14"));
                 form.BeginInvoke(new Action(() => Get<Button>(form, "buttonClose").PerformClick()));
                 WaitUntil(() => !form.Visible && Tv.Nodes.Count > 0 && Child(Root, "New") != null);
-                Assert.Equal(new[] { "A14", "B14" }, Names(Child(Root, "New")));
+                Assert.Equal(new[] { a.Name, "B14" }, Names(Child(Root, "New")));
                 Drain();
             }
             finally { Restore(); }
