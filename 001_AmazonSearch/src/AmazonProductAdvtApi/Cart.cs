@@ -44,7 +44,6 @@ namespace AmazonProductAdvtApi
     public class CartCreateRequest
     {
         [XmlArrayItem("Item", IsNullable = false)] public CartCreateRequestItem[] Items;
-        [XmlElement] public string[] ResponseGroup;
     }
 
     [XmlType(AnonymousType = true, Namespace = AWSECommerceService.NS)]
@@ -61,7 +60,6 @@ namespace AmazonProductAdvtApi
         public string CartId;
         public string HMAC;
         [XmlArrayItem("Item", IsNullable = false)] public CartAddRequestItem[] Items;
-        [XmlElement] public string[] ResponseGroup;
     }
 
     [XmlType(AnonymousType = true, Namespace = AWSECommerceService.NS)]
@@ -78,7 +76,6 @@ namespace AmazonProductAdvtApi
         public string CartId;
         public string HMAC;
         [XmlArrayItem("Item", IsNullable = false)] public CartModifyRequestItem[] Items;
-        [XmlElement] public string[] ResponseGroup;
     }
 
     [XmlType(AnonymousType = true, Namespace = AWSECommerceService.NS)]
@@ -129,7 +126,6 @@ namespace AmazonProductAdvtApi
         public Request Request;
         public string CartId;
         public string HMAC;
-        public string PurchaseURL;
         public CartItems CartItems;
     }
 
@@ -144,8 +140,6 @@ namespace AmazonProductAdvtApi
     public class CartItem
     {
         public string CartItemId;
-        public string ASIN;
-        public string MerchantId;
         public string SellerNickname;
         public string Quantity;
         public string Title;
@@ -156,7 +150,6 @@ namespace AmazonProductAdvtApi
     [XmlType(Namespace = AWSECommerceService.NS)]
     public class Sellers
     {
-        public Request Request;
         [XmlElement] public Seller[] Seller;
     }
 

@@ -291,7 +291,6 @@ namespace AmazonProductAdvtApi
     [XmlType(Namespace = AWSECommerceService.NS)]
     public class BrowseNodes
     {
-        public Request Request;
         [XmlElement] public BrowseNode[] BrowseNode;
     }
 

@@ -92,7 +92,6 @@ namespace AmazonProductAdvtApi
         [XmlElement] public string[] ItemId;
         public string MerchantId;
         public Condition Condition;
-        [XmlIgnore] public bool ConditionSpecified;
         [XmlElement] public string[] ResponseGroup;
     }
 
@@ -154,19 +153,19 @@ namespace AmazonProductAdvtApi
     }
 
     [XmlType(AnonymousType = true, Namespace = AWSECommerceService.NS)]
-    public enum ItemLookupRequestIdType { ASIN, UPC, SKU, EAN, ISBN }
+    public enum ItemLookupRequestIdType { ASIN, ISBN }
 
     [XmlType(AnonymousType = true, Namespace = AWSECommerceService.NS)]
-    public enum ListLookupRequestListType { WishList, Listmania, WeddingRegistry }
+    public enum ListLookupRequestListType { Listmania }
 
     [XmlType(Namespace = AWSECommerceService.NS)]
-    public enum DeliveryMethod { Ship, ISPU }
+    public enum DeliveryMethod { Ship }
 
     [XmlType(AnonymousType = true, Namespace = AWSECommerceService.NS)]
     public enum ItemSearchRequestAvailability { Available }
 
     [XmlType(Namespace = AWSECommerceService.NS)]
-    public enum AudienceRating { G, PG, R, NR, Unrated }
+    public enum AudienceRating { G }
 
     // Named only by MultiOperationResponse.
     public class OperationRequest { }
