@@ -37,7 +37,7 @@ namespace Stubs.Catalogue
                 cart.Hmac = Convert.ToBase64String(new HMACSHA1(Key).ComputeHash(Encoding.UTF8.GetBytes(cart.Id)));
                 List<XElement> errors = Add(cart, r);
                 if (errors.Count == 0) Carts[cart.Id] = cart;
-                return CartXml(op, cart, errors);
+                return CartXml(cart, errors);
             }
         }
 
@@ -48,7 +48,7 @@ namespace Stubs.Catalogue
                 List<XElement> errors;
                 Cart cart = Find(r, out errors);
                 if (cart != null) errors = Add(cart, r);
-                return CartXml(op, cart, errors);
+                return CartXml(cart, errors);
             }
         }
 
@@ -67,24 +67,23 @@ namespace Stubs.Catalogue
                     else if (Quantity(x) == 0) cart.Lines.Remove(line);
                     else line.Quantity = Quantity(x);
                 }
-                return CartXml(op, cart, errors);
+                return CartXml(cart, errors);
             }
         }
 
         public static XElement SellerLookup(XElement op, XElement r)
         {
-            return E("Sellers", E("Request", E("IsValid", "True")),
-                r.Elements(NS + "SellerId").Select(x => x.Value).Where(Cat.Merchants.ContainsKey).Select(id =>
-                {
-                    CatMerchant m = Cat.Merchants[id];
-                    List<CatFeedback> fb = Cat.Feedbacks.Where(f => f.MerchantId == id)
-                        .OrderByDescending(f => f.Date, StringComparer.Ordinal).Take(5).ToList();
-                    return E("Seller", E("SellerId", id), E("Nickname", m.Name),
-                        m.Rating == null ? null : E("AverageFeedbackRating", m.Rating),
-                        m.Feedback == null ? null : E("TotalFeedback", m.Feedback),
-                        fb.Count == 0 ? null : E("SellerFeedback", fb.Select(f =>
-                            E("Feedback", E("Rating", f.Rating), E("Comment", f.Comment), E("Date", f.Date)))));
-                }));
+            return E("Sellers", r.Elements(NS + "SellerId").Select(x => x.Value).Where(Cat.Merchants.ContainsKey).Select(id =>
+            {
+                CatMerchant m = Cat.Merchants[id];
+                List<CatFeedback> fb = Cat.Feedbacks.Where(f => f.MerchantId == id)
+                    .OrderByDescending(f => f.Date, StringComparer.Ordinal).Take(5).ToList();
+                return E("Seller", E("SellerId", id), E("Nickname", m.Name),
+                    m.Rating == null ? null : E("AverageFeedbackRating", m.Rating),
+                    m.Feedback == null ? null : E("TotalFeedback", m.Feedback),
+                    fb.Count == 0 ? null : E("SellerFeedback", fb.Select(f =>
+                        E("Feedback", E("Rating", f.Rating), E("Comment", f.Comment), E("Date", f.Date)))));
+            }));
         }
 
         /// <summary>
@@ -119,14 +118,10 @@ namespace Stubs.Catalogue
         }
 
         /// <summary>The cart after the request; with errors only the request and its errors.</summary>
-        static XElement CartXml(XElement op, Cart cart, List<XElement> errors)
+        static XElement CartXml(Cart cart, List<XElement> errors)
         {
-            XElement request = E("Request", E("IsValid", "True"), errors.Count == 0 ? null : E("Errors", errors));
-            if (errors.Count > 0) return E("Cart", request);
-            return E("Cart", request, E("CartId", cart.Id), E("HMAC", cart.Hmac),
-                E("PurchaseURL", "https://www.amazon.co.jp/gp/cart/aws-merge.html?cart-id=" + cart.Id
-                    + "%26associate-id=" + Uri.EscapeDataString(V(op, "AssociateTag") ?? "")
-                    + "%26hmac=" + Uri.EscapeDataString(cart.Hmac)),
+            if (errors.Count > 0) return E("Cart", E("Request", E("Errors", errors)));
+            return E("Cart", E("CartId", cart.Id), E("HMAC", cart.Hmac),
                 cart.Lines.Count == 0 ? null : E("CartItems", Price("SubTotal", cart.Lines.Sum(l => l.Offer.Price * l.Quantity)),
                     cart.Lines.Select(l => E("CartItem", E("CartItemId", l.Id),
                         E("SellerNickname", Cat.MerchantName(l.Offer.MerchantId)), E("Quantity", l.Quantity),

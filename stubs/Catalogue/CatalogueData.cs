@@ -11,7 +11,7 @@ using System.Xml.Linq;
 
 namespace Stubs.Catalogue
 {
-    public class CatCustomer { public string Id, Name, Nickname, Location; }
+    public class CatCustomer { public string Id, Name; }
 
     public class CatMerchant { public string Id, Name, Rating, Feedback; }
 
@@ -33,7 +33,7 @@ namespace Stubs.Catalogue
 
     public class CatOffer
     {
-        public string ListingId, MerchantId, Condition, SubCondition, Note, Availability, Quantity, Points;
+        public string ListingId, MerchantId, Condition, Availability, Quantity, Points;
         public int Price;
         public CatItem Item;
     }
@@ -44,7 +44,7 @@ namespace Stubs.Catalogue
         public int Rating, HelpfulVotes, TotalVotes;
     }
 
-    public class CatListEntry { public string Asin, Date, Comment; }
+    public class CatListEntry { public string Asin, Comment; }
 
     public class CatList
     {
@@ -106,7 +106,6 @@ namespace Stubs.Catalogue
 
         public readonly List<CatItem> Items = new List<CatItem>();
         public readonly Dictionary<string, CatNode> Nodes = new Dictionary<string, CatNode>();
-        public readonly List<CatNode> RootNodes = new List<CatNode>();
         public readonly Dictionary<string, CatCustomer> Customers = new Dictionary<string, CatCustomer>();
         public readonly Dictionary<string, CatMerchant> Merchants = new Dictionary<string, CatMerchant>();
         public readonly List<CatList> Lists = new List<CatList>();
@@ -123,8 +122,8 @@ namespace Stubs.Catalogue
             foreach (XElement f in root.Elements("Feedback"))
                 Feedbacks.Add(new CatFeedback { MerchantId = A(f, "Merchant"), Date = A(f, "Date"), Rating = A(f, "Rating"), Comment = f.Value });
             foreach (XElement c in root.Elements("Customer"))
-                Customers[A(c, "Id")] = new CatCustomer { Id = A(c, "Id"), Name = A(c, "Name"), Nickname = A(c, "Nickname"), Location = A(c, "Location") };
-            foreach (XElement n in root.Elements("Node")) RootNodes.Add(LoadNode(n, null));
+                Customers[A(c, "Id")] = new CatCustomer { Id = A(c, "Id"), Name = A(c, "Name") };
+            foreach (XElement n in root.Elements("Node")) LoadNode(n, null);
             foreach (XElement x in root.Elements("Item"))
             {
                 var it = new CatItem
@@ -143,8 +142,6 @@ namespace Stubs.Catalogue
                     ListingId = it.Asin + "." + (i + 1),
                     MerchantId = A(o, "Merchant"),
                     Condition = A(o, "Condition"),
-                    SubCondition = A(o, "SubCondition"),
-                    Note = A(o, "Note"),
                     Price = int.Parse(A(o, "Price")),
                     Availability = A(o, "Availability"),
                     Quantity = A(o, "Quantity"),
@@ -170,7 +167,7 @@ namespace Stubs.Catalogue
                     Name = A(l, "Name"),
                     CustomerId = A(l, "Customer"),
                     Date = A(l, "Date"),
-                    Entries = l.Elements("Entry").Select(e => new CatListEntry { Asin = A(e, "ASIN"), Date = A(e, "Date"), Comment = A(e, "Comment") }).ToList(),
+                    Entries = l.Elements("Entry").Select(e => new CatListEntry { Asin = A(e, "ASIN"), Comment = A(e, "Comment") }).ToList(),
                 });
         }
 

@@ -35,7 +35,6 @@ namespace Stubs.Catalogue
 
         public static string Process(string requestEnvelopeXml)
         {
-            DateTime start = DateTime.Now;
             XElement op = XDocument.Parse(requestEnvelopeXml).Root.Element(Soap + "Body").Elements().First();
             string name = op.Name.LocalName;
             Func<XElement, XElement, XElement> answer;
@@ -48,12 +47,7 @@ namespace Stubs.Catalogue
             else
             {
                 List<XElement> results = Requests(op).Select(r => answer(op, r)).ToList();
-                body = E(name + "Response",
-                    E("OperationRequest",
-                        E("RequestId", Guid.NewGuid()),
-                        E("Arguments", Arg("Operation", name), Arg("Service", "AWSECommerceService")),
-                        E("RequestProcessingTime", Math.Round((DateTime.Now - start).TotalSeconds, 4))),
-                    results);
+                body = E(name + "Response", results);
             }
             return new XElement(Soap + "Envelope", new XAttribute(XNamespace.Xmlns + "soap", Soap),
                 new XElement(Soap + "Body", body)).ToString(SaveOptions.DisableFormatting);
@@ -94,7 +88,7 @@ namespace Stubs.Catalogue
         class Ctx
         {
             public HashSet<string> G;
-            public string Merchant, Condition, ReviewSort, DetailUrlTail;
+            public string Merchant, Condition, DetailUrlTail;
             public int ReviewPage, OfferPage;
             public bool Has(string g) { return G.Contains(g); }
         }
@@ -112,7 +106,6 @@ namespace Stubs.Catalogue
                 G = g,
                 Merchant = V(r, "MerchantId"),
                 Condition = V(r, "Condition"),
-                ReviewSort = V(r, "ReviewSort"),
                 ReviewPage = Page(r, "ReviewPage"),
                 OfferPage = Page(r, "OfferPage"),
                 DetailUrlTail = "%3F" + string.Join("%26", new[] { sub == null ? null : "SubscriptionId%3D" + Uri.EscapeDataString(sub),
@@ -173,37 +166,25 @@ namespace Stubs.Catalogue
                 errors.Add(Error("AWS.ParameterOutOfRange", "The value you specified for ItemPage is invalid. Valid values must be between 1 and 400."));
             else if (page > pages)
                 errors.Add(Error("AWS.ECommerceService.NoExactMatches", "We did not find any matches for your request."));
-            return E("Items", RequestEcho(op, r, errors), E("TotalResults", total), E("TotalPages", pages),
+            return E("Items", RequestXml(errors), E("TotalPages", pages),
                 errors.Count > 0 ? null : sorted.Skip((page - 1) * ItemsPerPage).Take(ItemsPerPage).Select(i => ItemXml(i, c)));
         }
 
         /// <summary>
-        /// Sort values are read by their words: price, title, date, sales or review; a leading "-"
-        /// or "inverse-" turns the order round, and "...date...rank" is newest first. Anything
-        /// else (relevancerank, pmrank ...) keeps catalogue order. Items without the key go last.
+        /// The program's sort values are read by their words: price, title, date or sales; a
+        /// leading "-" or "inverse-" turns the order round, and "daterank" is newest first. No
+        /// sort keeps catalogue order. Items without the key go last.
         /// </summary>
         static List<CatItem> Sort(List<Hit> hits, string sort)
         {
-            string k = (sort ?? "").ToLowerInvariant();
-            bool minus = k.StartsWith("-") || k.StartsWith("inverse-"), desc = minus;
+            string k = sort ?? "";
+            bool desc = k.StartsWith("-") || k.StartsWith("inverse-") || k == "daterank";
             Func<Hit, object> key;
             if (k.Contains("price")) key = h => h.Price;
             else if (k.Contains("title")) key = h => h.Item.Title;
             else if (k.Contains("date"))
-            {
                 key = h => new[] { "PublicationDate", "ReleaseDate", "TheatricalReleaseDate", "OriginalReleaseDate" }.Select(h.Item.Attr).FirstOrDefault(d => d != null);
-                desc = minus || k.EndsWith("rank");
-            }
-            else if (k.Contains("sales") || k.Contains("psrank"))
-            {
-                key = h => h.Item.SalesRank > 0 ? (object)h.Item.SalesRank : null;
-                desc = false;
-            }
-            else if (k.Contains("review"))
-            {
-                key = h => h.Item.Reviews.Count > 0 ? (object)h.Item.Reviews.Average(v => v.Rating) : null;
-                desc = !minus;
-            }
+            else if (k.Contains("sales")) key = h => h.Item.SalesRank > 0 ? (object)h.Item.SalesRank : null;
             else return hits.Select(h => h.Item).ToList();
             IOrderedEnumerable<Hit> o = hits.OrderBy(h => key(h) == null);
             o = desc ? o.ThenByDescending(key, Comparer<object>.Default) : o.ThenBy(key, Comparer<object>.Default);
@@ -214,31 +195,22 @@ namespace Stubs.Catalogue
         {
             Ctx c = MakeCtx(op, r);
             string type = V(r, "IdType") ?? "ASIN", index = V(r, "SearchIndex");
-            string[] fields = type == "ISBN" ? new[] { "ISBN", "EAN" } : new[] { type };
             var errors = new List<XElement>();
             var found = new List<CatItem>();
             foreach (string id in Vs(r, "ItemId"))
             {
                 string plain = id.Replace("-", "");
                 CatItem it = type == "ASIN" ? Cat.FindItem(id) : Cat.Items.FirstOrDefault(i =>
-                    (index == null || i.SearchIndexes.Contains(index)) && fields.SelectMany(i.Attrs).Contains(plain));
+                    (index == null || i.SearchIndexes.Contains(index)) && new[] { "ISBN", "EAN" }.SelectMany(i.Attrs).Contains(plain));
                 if (it == null) errors.Add(InvalidValue(id, "ItemId"));
                 else found.Add(it);
             }
-            return E("Items", RequestEcho(op, r, errors), found.Select(i => ItemXml(i, c)));
+            return E("Items", RequestXml(errors), found.Select(i => ItemXml(i, c)));
         }
 
         static XElement BrowseNodeLookup(XElement op, XElement r)
         {
-            var errors = new List<XElement>();
-            var nodes = new List<CatNode>();
-            foreach (string id in Vs(r, "BrowseNodeId"))
-            {
-                CatNode n;
-                if (Cat.Nodes.TryGetValue(id, out n)) nodes.Add(n);
-                else errors.Add(InvalidValue(id, "BrowseNodeId"));
-            }
-            return E("BrowseNodes", RequestEcho(op, r, errors), nodes.Select(n => NodeXml(n, true)));
+            return E("BrowseNodes", Vs(r, "BrowseNodeId").Where(Cat.Nodes.ContainsKey).Select(id => NodeXml(Cat.Nodes[id], true)));
         }
 
         static XElement SimilarityLookup(XElement op, XElement r)
@@ -255,49 +227,33 @@ namespace Stubs.Catalogue
             List<CatItem> similar = errors.Count > 0 ? new List<CatItem>() : SimilarTo(from, 10);
             if (errors.Count == 0 && similar.Count == 0)
                 errors.Add(Error("AWS.ECommerceService.NoSimilarities", "There are no similar items for this ASIN: " + string.Join(",", from.Select(i => i.Asin).ToArray()) + "."));
-            return E("Items", RequestEcho(op, r, errors), similar.Select(i => ItemXml(i, c)));
+            return E("Items", RequestXml(errors), similar.Select(i => ItemXml(i, c)));
         }
 
         static XElement ListLookup(XElement op, XElement r)
         {
             Ctx c = MakeCtx(op, r);
             string id = V(r, "ListId");
-            CatList l = V(r, "ListType") == "Listmania" ? Cat.FindList(id) : null;
-            if (l == null) return E("Lists", RequestEcho(op, r, new[] { InvalidValue(id, "ListId") }));
-            int n = l.Entries.Count, page = Page(r, "ProductPage");
-            bool items = c.Has("ListItems") || c.Has("ListFull");
-            return E("Lists", RequestEcho(op, r, new XElement[0]), E("TotalResults", 1), E("TotalPages", 1),
-                E("List",
-                    E("ListId", l.Id),
-                    E("ListURL", "http://www.amazon.co.jp/lm/" + l.Id + "/"),
-                    E("ListName", l.Name),
-                    E("ListType", "Listmania"),
-                    E("TotalItems", n),
-                    E("TotalPages", (n + ListItemsPerPage - 1) / ListItemsPerPage),
-                    O("DateCreated", l.Date),
-                    O("CustomerName", Cat.CustomerName(l.CustomerId)),
-                    items ? l.Entries.Select((e, i) => new { e, i }).Skip((page - 1) * ListItemsPerPage).Take(ListItemsPerPage)
-                        .Select(x => E("ListItem", E("ListItemId", l.Id + "." + (x.i + 1)), O("DateAdded", x.e.Date), O("Comment", x.e.Comment),
-                            ItemXml(Cat.FindItem(x.e.Asin), c))) : null));
+            CatList l = Cat.FindList(id);
+            if (l == null) return E("Lists", RequestXml(new[] { InvalidValue(id, "ListId") }));
+            return E("Lists", RequestXml(new XElement[0]), E("List", l.Entries.Take(ListItemsPerPage)
+                .Select(e => E("ListItem", O("Comment", e.Comment), ItemXml(Cat.FindItem(e.Asin), c)))));
         }
 
         // ---- response parts
 
         static XElement E(string name, params object[] content) { return new XElement(NS + name, content); }
         static XElement O(string name, object value) { return value == null ? null : E(name, value); }
-        static XElement Arg(string name, string value) { return E("Argument", new XAttribute("Name", name), new XAttribute("Value", value)); }
         static XElement Error(string code, string message) { return E("Error", E("Code", code), E("Message", message)); }
         static XElement InvalidValue(string value, string parameter)
         {
             return Error("AWS.InvalidParameterValue", value + " is not a valid value for " + parameter + ". Please change this value and retry your request.");
         }
 
-        /// <summary>The Request element: validity, the request as understood, and its errors.</summary>
-        static XElement RequestEcho(XElement op, XElement r, IEnumerable<XElement> errors)
+        /// <summary>The Request element with the request's errors.</summary>
+        static XElement RequestXml(IList<XElement> errors)
         {
-            List<XElement> errs = errors.ToList();
-            return E("Request", E("IsValid", "True"), E(op.Name.LocalName + "Request", r.Elements().Select(Ns)),
-                errs.Count == 0 ? null : E("Errors", errs));
+            return E("Request", errors.Count == 0 ? null : E("Errors", errors));
         }
 
         /// <summary>A copy of a stored or received element in the service's namespace.</summary>
@@ -308,7 +264,7 @@ namespace Stubs.Catalogue
 
         static XElement Price(string name, int yen)
         {
-            return E(name, E("Amount", yen), E("CurrencyCode", "JPY"), E("FormattedPrice", CatalogueData.FormatYen(yen)));
+            return E(name, E("Amount", yen), E("FormattedPrice", CatalogueData.FormatYen(yen)));
         }
 
         /// <summary>
@@ -328,7 +284,7 @@ namespace Stubs.Catalogue
         }
 
         static readonly string[] SmallAttributes = { "Actor", "Artist", "Author", "Creator", "Director", "Manufacturer", "ProductGroup", "Title" };
-        static readonly string[] Conditions = { "New", "Used", "Collectible", "Refurbished" };
+        static readonly string[] Conditions = { "New", "Used", "Collectible" };
 
         static XElement ItemXml(CatItem it, Ctx c)
         {
@@ -348,7 +304,7 @@ namespace Stubs.Catalogue
                 c.Has("Offers") ? OffersXml(OffersFor(it, c.Merchant, c.Condition, true).OrderBy(o => o.Price).ToList(), c) : null,
                 c.Has("Reviews") ? ReviewsXml(it, c) : null,
                 c.Has("EditorialReview") && it.EditorialReviews.Count > 0 ? E("EditorialReviews", it.EditorialReviews.Select(
-                    e => E("EditorialReview", E("Source", e.Key), E("Content", e.Value), E("IsLinkSuppressed", "0")))) : null,
+                    e => E("EditorialReview", E("Source", e.Key), E("Content", e.Value)))) : null,
                 c.Has("Similarities") ? O("SimilarProducts", SimilarTo(new[] { it }, 5).Select(
                     s => E("SimilarProduct", E("ASIN", s.Asin), E("Title", s.Title))).ToList().NullIfEmpty()) : null,
                 c.Has("Tracks") && it.Discs.Count > 0 ? E("Tracks", it.Discs.Select((d, i) => E("Disc", new XAttribute("Number", i + 1),
@@ -358,28 +314,19 @@ namespace Stubs.Catalogue
                     l => E("ListmaniaList", E("ListId", l.Id), E("ListName", l.Name)))) : null);
         }
 
-        static object[] Images()
+        static XElement Images()
         {
-            string u = Cat.ImageUrl;
-            Func<string, XElement> img = n => E(n, E("URL", u));
-            return new object[]
-            {
-                img("SmallImage"), img("MediumImage"), img("LargeImage"),
-                E("ImageSets", E("ImageSet", new XAttribute("Category", "primary"), img("SwatchImage"), img("SmallImage"),
-                    img("ThumbnailImage"), img("TinyImage"), img("MediumImage"), img("LargeImage"))),
-            };
+            return E("ImageSets", E("ImageSet", E("MediumImage", E("URL", Cat.ImageUrl)), E("LargeImage", E("URL", Cat.ImageUrl))));
         }
 
         static XElement OffersXml(List<CatOffer> offers, Ctx c)
         {
-            return E("Offers", E("TotalOffers", offers.Count), E("TotalOfferPages", (offers.Count + OffersPerPage - 1) / OffersPerPage),
+            return E("Offers", E("TotalOfferPages", (offers.Count + OffersPerPage - 1) / OffersPerPage),
                 offers.Skip((c.OfferPage - 1) * OffersPerPage).Take(OffersPerPage).Select(o =>
                 {
-                    CatMerchant m = Cat.Merchants[o.MerchantId];
                     int list = o.Item.ListPrice ?? 0, saved = list > o.Price ? list - o.Price : 0;
                     return E("Offer",
-                        E("Merchant", E("MerchantId", m.Id), E("Name", m.Name), O("AverageFeedbackRating", m.Rating), O("TotalFeedback", m.Feedback)),
-                        E("OfferAttributes", E("Condition", o.Condition), O("SubCondition", o.SubCondition), O("ConditionNote", o.Note)),
+                        E("Merchant", E("MerchantId", o.MerchantId)),
                         E("OfferListing", E("OfferListingId", o.ListingId), Price("Price", o.Price),
                             saved > 0 ? Price("AmountSaved", saved) : null,
                             saved > 0 ? E("PercentageSaved", (int)Math.Round(saved * 100.0 / list)) : null,
@@ -391,20 +338,14 @@ namespace Stubs.Catalogue
         static XElement ReviewsXml(CatItem it, Ctx c)
         {
             if (it.Reviews.Count == 0) return null;
-            string sort = c.ReviewSort ?? "-SubmissionDate";
-            Func<CatReview, string> key = sort.EndsWith("HelpfulVotes") ? r => r.HelpfulVotes.ToString("D9")
-                : sort.EndsWith("OverallRating") ? r => r.Rating.ToString() : (Func<CatReview, string>)(r => r.Date);
-            IEnumerable<CatReview> rs = sort.StartsWith("-") ? it.Reviews.OrderByDescending(key, StringComparer.Ordinal)
-                : it.Reviews.OrderBy(key, StringComparer.Ordinal);
             return E("CustomerReviews",
                 E("AverageRating", it.Reviews.Average(r => r.Rating).ToString("0.0", CultureInfo.InvariantCulture)),
                 E("TotalReviews", it.Reviews.Count),
-                E("TotalReviewPages", (it.Reviews.Count + ReviewsPerPage - 1) / ReviewsPerPage),
-                rs.Skip((c.ReviewPage - 1) * ReviewsPerPage).Take(ReviewsPerPage).Select(r =>
+                it.Reviews.OrderByDescending(r => r.Date, StringComparer.Ordinal).Skip((c.ReviewPage - 1) * ReviewsPerPage).Take(ReviewsPerPage).Select(r =>
                 {
                     CatCustomer cu = Cat.FindCustomer(r.CustomerId);
-                    return E("Review", E("ASIN", r.Asin), E("Rating", r.Rating), E("HelpfulVotes", r.HelpfulVotes), E("CustomerId", r.CustomerId),
-                        cu == null ? null : E("Reviewer", E("CustomerId", cu.Id), O("Name", cu.Name), O("Nickname", cu.Nickname), O("Location", cu.Location)),
+                    return E("Review", E("Rating", r.Rating), E("HelpfulVotes", r.HelpfulVotes), E("CustomerId", r.CustomerId),
+                        cu == null ? null : E("Reviewer", O("Name", cu.Name)),
                         E("TotalVotes", r.TotalVotes), E("Date", r.Date), E("Summary", r.Summary), E("Content", r.Content));
                 }));
         }
