@@ -10,21 +10,9 @@ namespace Microsoft.Web.Services3.Addressing
 {
     public class EndpointReference
     {
-        private Uri _address;
-
-        public EndpointReference(Uri address)
-        {
-            _address = address;
-        }
-
-        public Uri Address
-        {
-            get { return _address; }
-        }
-
         public static implicit operator EndpointReference(Uri address)
         {
-            return new EndpointReference(address);
+            return new EndpointReference();
         }
     }
 }
@@ -40,12 +28,12 @@ namespace Microsoft.Web.Services3.Messaging
 {
     public abstract class SoapSender
     {
-        private EndpointReference _destination;
-
+        /// <summary>
+        /// The in-process service needs no address, so the destination is not kept.
+        /// </summary>
         public EndpointReference Destination
         {
-            get { return _destination; }
-            set { _destination = value; }
+            set { }
         }
 
         /// <summary>

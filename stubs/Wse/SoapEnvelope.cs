@@ -53,7 +53,6 @@ namespace Microsoft.Web.Services3
     public enum SoapFilterResult
     {
         Continue,
-        Terminate,
     }
 
     public abstract class SoapFilter
