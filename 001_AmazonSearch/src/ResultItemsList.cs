@@ -31,8 +31,7 @@ namespace AmazonSearch
             {
                 Items = {
                     { "検索結果変化観察に登録", null, new EventHandler(Watch_Click) },
-                    { "類似アイテムを探す", null, new EventHandler(Similar_Click) },
-                    { "一覧を消去", null, new EventHandler(Clear_Click) }
+                    { "類似アイテムを探す", null, new EventHandler(Similar_Click) }
                 }
             };
         }
@@ -204,12 +203,6 @@ namespace AmazonSearch
             {
                 new SimilarityLookUpform(_mainControl, asins.ToArray()).Show();
             }
-        }
-
-        private void Clear_Click(object sender, EventArgs e)
-        {
-            listView1.Items.Clear();
-            listView1_SelectedIndexChanged(sender, e);
         }
     }
 }
