@@ -16,7 +16,6 @@ namespace AmazonSearch
         private void InitializeComponent()
         {
             this.panel1 = new System.Windows.Forms.Panel();
-            this.buttonShow = new System.Windows.Forms.Button();
             this.buttonAlter = new System.Windows.Forms.Button();
             this.buttonSelectedDelete = new System.Windows.Forms.Button();
             this.buttonExecute = new System.Windows.Forms.Button();
@@ -32,7 +31,6 @@ namespace AmazonSearch
             // panel1
             // 
             this.panel1.BackColor = System.Drawing.Color.LightSeaGreen;
-            this.panel1.Controls.Add(this.buttonShow);
             this.panel1.Controls.Add(this.buttonAlter);
             this.panel1.Controls.Add(this.buttonSelectedDelete);
             this.panel1.Controls.Add(this.buttonExecute);
@@ -42,17 +40,6 @@ namespace AmazonSearch
             this.panel1.Name = "panel1";
             this.panel1.Size = new System.Drawing.Size(442, 29);
             this.panel1.TabIndex = 1;
-            // 
-            // buttonShow
-            // 
-            this.buttonShow.Location = new System.Drawing.Point(395, 3);
-            this.buttonShow.Name = "buttonShow";
-            this.buttonShow.Size = new System.Drawing.Size(75, 23);
-            this.buttonShow.TabIndex = 8;
-            this.buttonShow.Text = "結果表示";
-            this.buttonShow.UseVisualStyleBackColor = true;
-            this.buttonShow.Visible = false;
-            this.buttonShow.Click += new System.EventHandler(this.buttonShow_Click);
             // 
             // buttonAlter
             // 
@@ -171,6 +158,5 @@ namespace AmazonSearch
         private System.Windows.Forms.Button buttonExecute;
         private System.Windows.Forms.Button buttonSelectedDelete;
         private System.Windows.Forms.Button buttonAlter;
-        protected System.Windows.Forms.Button buttonShow;
     }
 }

@@ -24,7 +24,6 @@ namespace AmazonSearch
             listView1.FullRowSelect = true;
             listView1.GridLines = true;
             listView1.ListViewItemSorter = new ListViewItemComparer();
-            listView1.DoubleClick += new EventHandler(this.buttonShow_Click);
             ButtonSetting();
         }
 
@@ -50,14 +49,6 @@ namespace AmazonSearch
         public void ResistCWControl(CWControl cw)
         {
             _cwControl = cw;
-        }
-
-        /// <summary>
-        /// Shows the result of one row (button, menu or double-click). Lists that have a result
-        /// to show override it and make buttonShow visible.
-        /// </summary>
-        protected virtual void ShowResult(WatchConditionAndResultItems wcari)
-        {
         }
 
         private List<int> SelectedFromBottom()
@@ -109,21 +100,12 @@ namespace AmazonSearch
             cwsf.ShowDialog();
         }
 
-        private void buttonShow_Click(object sender, EventArgs e)
-        {
-            if (listView1.SelectedIndices.Count == 1)
-            {
-                ShowResult((WatchConditionAndResultItems)listView1.SelectedItems[0].Tag);
-            }
-        }
-
         private void ButtonSetting()
         {
             int n = listView1.SelectedIndices.Count;
             buttonSelectedDelete.Enabled = n > 0;
             buttonExecute.Enabled = n > 0;
             buttonAlter.Enabled = n == 1;
-            buttonShow.Enabled = n == 1;
         }
 
         private void listView1_SelectedIndexChanged(object sender, EventArgs e)
@@ -139,10 +121,6 @@ namespace AmazonSearch
                 cms.Items.Add("選択削除", null, new EventHandler(this.buttonSelectedDelete_Click));
                 cms.Items.Add(buttonExecute.Text, null, new EventHandler(this.buttonExecute_Click));
                 cms.Items.Add("条件更新", null, new EventHandler(this.buttonAlter_Click));
-                if (buttonShow.Visible)
-                {
-                    cms.Items.Add(buttonShow.Text, null, new EventHandler(this.buttonShow_Click));
-                }
                 cms.Show(listView1, e.X, e.Y);
             }
         }
