@@ -115,15 +115,15 @@ namespace Stubs
         static string Profile(string id, string name, int reviewCount, int listCount)
         {
             var sb = new StringBuilder("<h1>" + name + "</h1>\n<div>プロフィール</div>\n");
-            if (reviewCount > 0) sb.Append("<div><a href=\"http://www.amazon.co.jp/gp/cdp/member-reviews/" + id + "\">レビューを見る</a> (" + reviewCount + ")</div>\n");
-            if (listCount > 0) sb.Append("<div><a href=\"http://www.amazon.co.jp/gp/richpub/listmania/byauthor/" + id + "\">リストマニア</a> (" + listCount + ")</div>\n");
+            if (reviewCount > 0) sb.Append("<div><a href=\"http://www.amazon.co.jp/gp/cdp/member-reviews/" + id + "/\">レビューを見る</a> (" + reviewCount + ")</div>\n");
+            if (listCount > 0) sb.Append("<div><a href=\"http://www.amazon.co.jp/gp/richpub/listmania/byauthor/" + id + "/\">リストマニア</a> (" + listCount + ")</div>\n");
             return Page("プロフィール: " + name, sb.ToString());
         }
 
         static string Heading(string id, string name)
         {
             return "<table width=\"100%\" border=\"0\" cellpadding=\"0\" cellspacing=\"0\"><tr><td valign=\"top\">\n<b class=\"small\">"
-                + name + "さんのコンテンツ</b>\n<div class=\"tiny\"><a href=\"http://www.amazon.co.jp/gp/pdp/profile/" + id + "\">プロフィール</a></div>\n</td></tr></table>\n";
+                + name + "さんのコンテンツ</b>\n<div class=\"tiny\"><a href=\"http://www.amazon.co.jp/gp/pdp/profile/" + id + "/\">プロフィール</a></div>\n</td></tr></table>\n";
         }
 
         static string MemberReviews(CatalogueData cat, string id, string name, System.Collections.Generic.List<CatReview> reviews, int page)
@@ -133,7 +133,7 @@ namespace Stubs
             int rank = 1 + cat.Items.SelectMany(i => i.Reviews).GroupBy(r => r.CustomerId)
                 .Count(g => g.Key != id && g.Sum(r => r.HelpfulVotes) > helpful);
             var sb = new StringBuilder(Heading(id, name));
-            sb.Append("<div><a href=\"http://www.amazon.co.jp/gp/cdp/member-reviews/" + id + "\">カスタマーレビュー</a>: " + reviews.Count + "</div>\n");
+            sb.Append("<div><a href=\"http://www.amazon.co.jp/gp/cdp/member-reviews/" + id + "/\">カスタマーレビュー</a>: " + reviews.Count + "</div>\n");
             sb.Append("<div>参考になった：" + helpful + "</div>\n");
             sb.Append("<div>レビュアーランキング: <a href=\"http://www.amazon.co.jp/review/top-reviewers.html\">" + rank + "</a></div>\n<table>\n");
             foreach (CatReview r in reviews.Skip((page - 1) * PerPage).Take(PerPage))
@@ -156,7 +156,7 @@ namespace Stubs
             var sb = new StringBuilder(Heading(id, name));
             sb.Append("<div>リストマニア <b>" + (from < to ? from + 1 : 0) + "-" + to + " / " + lists.Count + "</b></div>\n<table>\n");
             foreach (CatList l in lists.Skip(from).Take(PerPage))
-                sb.Append("<tr><td>\n<a href=\"http://www.amazon.co.jp/lm/" + l.Id + "/ref=cm_lm_byauthor_title\">" + H(l.Name) + "</a><br />\n<span class=\"tiny\">"
+                sb.Append("<tr><td>\n<a href=\"http://www.amazon.co.jp/listmania/lm/" + l.Id + "/ref=cm_lm_byauthor_title\">" + H(l.Name) + "</a><br />\n<span class=\"tiny\">"
                     + l.Entries.Count + " アイテム" + (l.Date == null ? "" : "、作成日 " + l.Date) + "</span>\n</td></tr>\n");
             sb.Append("</table>\n");
             if (to < lists.Count)
