@@ -57,8 +57,19 @@ namespace AmazonSearch.Tests
             }
         }
 
-        public static T Ui<T>(Func<T> f) { Start(); return (T)Main.Invoke(f); }
-        public static void Ui(Action a) { Start(); Main.Invoke(a); }
+        // Runs f on the UI thread and waits for it, at most 60 s: a UI thread held by a dialog
+        // nobody answers fails the test instead of hanging the run.
+        public static T Ui<T>(Func<T> f)
+        {
+            Start();
+            if (!Main.InvokeRequired) return f(); // a Ui call inside a Ui call, as Invoke ran it
+            IAsyncResult r = Main.BeginInvoke(f);
+            Assert.True(r.AsyncWaitHandle.WaitOne(TimeSpan.FromSeconds(60)), "timed out");
+            return (T)Main.EndInvoke(r);
+        }
+
+        public static void Ui(Action a) { Ui(() => { a(); return 0; }); }
+
         // Runs a on the UI thread without waiting, for actions that open a modal dialog.
         public static void UiAsync(Action a) { Start(); Main.BeginInvoke(a); }
 
