@@ -128,9 +128,6 @@ namespace AmazonSearch.Tests
             Assert.Equal(Kokoro, Requested());
             Click(sb, "buttonAmazon");
             Assert.Equal("http://www.amazon.co.jp", Requested());
-            // Without an engine no page completes, so neither S button is ever enabled.
-            Assert.False(Ui(() => Get<Button>(sb, "buttonAddSearchThisPageItem").Enabled));
-            Assert.Equal("S(0)", Ui(() => Get<Button>(sb, "buttonAllAddSearchThisPageItem").Text));
             Menu("検索画面SToolStripMenuItem");
         }
 

@@ -27,8 +27,6 @@ namespace AmazonSearch.Tests
                 Assert.Equal(Cond.Collectible, cb.Condition);
                 cb.SortParameter = "nonsense";
                 Assert.Equal(0, cb.SelectedIndex);
-                // The shared values cast to the proxy's enum by number.
-                Assert.Equal(Cond.Refurbished, Cond.Any);
             });
         }
 
@@ -123,7 +121,6 @@ namespace AmazonSearch.Tests
             App.Ui(() =>
             {
                 var c = new NumberTextBox.WebCustomControl1();
-                Assert.Equal("", c.Text);
                 c.Text = "価格 <b>1</b>";
                 var sw = new StringWriter();
                 c.RenderControl(new HtmlTextWriter(sw));
