@@ -73,12 +73,21 @@ namespace AmazonSearch.Tests
         // Runs a on the UI thread without waiting, for actions that open a modal dialog.
         public static void UiAsync(Action a) { Start(); Main.BeginInvoke(a); }
 
-        public static T Get<T>(object o, string field)
+        public static T Get<T>(object o, string field) { return (T)Field(o, field).GetValue(o); }
+
+        // A value given as a string is parsed when the field is an enum (private ones included).
+        public static void Set(object o, string field, object value)
+        {
+            FieldInfo f = Field(o, field);
+            f.SetValue(o, f.FieldType.IsEnum && value is string ? Enum.Parse(f.FieldType, (string)value) : value);
+        }
+
+        static FieldInfo Field(object o, string field)
         {
             for (var t = o.GetType(); t != null; t = t.BaseType)
             {
                 var f = t.GetField(field, BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public);
-                if (f != null) return (T)f.GetValue(o);
+                if (f != null) return f;
             }
             throw new MissingFieldException(o.GetType().Name, field);
         }

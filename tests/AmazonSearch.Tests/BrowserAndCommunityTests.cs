@@ -103,17 +103,43 @@ namespace AmazonSearch.Tests
 
         static void Select(TreeNode n) { Ui(() => n.TreeView.SelectedNode = n); }
 
-        static ReviewerForm OpenReviewer(string id)
+        // Looks the item up, selects its result and shows the big item panel on the given tab
+        // (0 レビュー, 3 リストマニア).
+        static ItemPanelBig ItemTab(string asin, string title, int tab)
         {
-            // As the browser's "s" key on a reviewer link and the list window's レビュー button do.
-            ReviewerForm rf = null;
+            SearchAndItemTests.LookUp(asin);
+            SearchAndItemTests.Select(title);
+            SearchAndItemTests.ShowBig(true);
+            var big = SearchAndItemTests.Big;
+            Ui(() => Get<TabControl>(big, "tabControl1").SelectedIndex = tab);
+            return big;
+        }
+
+        static void ClickLink(LinkLabel l) { Do(() => Call(l, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(l.Links[0]))); }
+
+        // Clicks the reviewer of the item's newest review in the reviews tab.
+        static ReviewerForm OpenReviewer(string asin, string title, string id)
+        {
+            var big = ItemTab(asin, title, 0);
+            ClickLink(Ui(() => Get<LinkLabel>(Get<CustomersViewChildPanel>(Get<CustomersViewPanelParent>(big, "customersViewPanelParent1"),
+                "customersViewChildPanel1"), "linkLabelReviewer")));
+            SearchAndItemTests.ShowBig(false);
+            return Ui(() => Constant.GetReviewForm(id));
+        }
+
+        // Hovering a link sets the link state (linkState, the target and its URL) in the
+        // browser's StatusTextChanged handler, which Mono's engine-less browser never raises;
+        // then "s" goes through the browser's key handler.
+        static void PressSOnLink(string state, string target, string id, string url)
+        {
+            var sb = Browser;
             Do(() =>
             {
-                rf = Constant.GetReviewForm(id);
-                rf.Show();
-                if (!rf.Inited) { rf.SetReviewerUrl(); rf.EliminateWaitingMask(); }
+                Set(sb, "linkState", state);
+                Set(sb, target, id);
+                Set(sb, target + "Url", url);
+                Call(sb, "webBrowser1_PreviewKeyDown", Get<WebBrowser>(sb, "webBrowser1"), new PreviewKeyDownEventArgs(Keys.S));
             });
-            return rf;
         }
 
         [Fact]
@@ -180,6 +206,16 @@ namespace AmazonSearch.Tests
             // An ISBN-10 already seen as an ASIN link is queued once only.
             added = QueuedBy(() => Ui(() => Browser.AddSearchFromText("see /dp/4101010013/ here")));
             Assert.Equal(new[] { "4101010013" }, added.Select(Id).ToArray());
+        }
+
+        [Fact]
+        public void J30_SKeyOnReviewerLinkOpensReviewerWindow()
+        {
+            PressSOnLink("LinkReviewer", "_targetReviewer", "AW53EFR4EDT2SY", "http://www.amazon.co.jp/gp/cdp/member-reviews/AW53EFR4EDT2SY/");
+            var rf = Ui(() => Constant.GetReviewForm("AW53EFR4EDT2SY"));
+            Assert.True(Ui(() => rf.Visible && rf.Inited));
+            Assert.Equal("鈴木 花子", Ui(() => Get<TextBox>(Get<ReviewerPanel>(rf, "reviewerPanel1"), "textBoxReviewer").Text));
+            Ui(() => rf.Hide());
         }
 
         [Fact]
@@ -296,8 +332,8 @@ namespace AmazonSearch.Tests
         [Fact]
         public void J33_ReviewerFormReadsReviewPagesAndQueuesItem()
         {
-            ReviewerForm rf = OpenReviewer("AH60KVJ50CE9UV");
-            Assert.Same(rf, Ui(() => Constant.GetReviewForm("AH60KVJ50CE9UV")));
+            ReviewerForm rf = OpenReviewer("B000CLS001", "ベートーヴェン:交響曲第5番「運命」&第7番", "AH60KVJ50CE9UV");
+            Assert.True(Ui(() => rf.Visible));
             var p = Ui(() => Get<ReviewerPanel>(rf, "reviewerPanel1"));
             var list = Ui(() => Get<ListBox>(p, "listBox1"));
             Assert.Equal("佐藤 一郎", Ui(() => Get<TextBox>(p, "textBoxReviewer").Text));
@@ -322,7 +358,7 @@ namespace AmazonSearch.Tests
         [Fact]
         public void J33_ReviewerWithoutListsOrPagesAndUnknownReviewer()
         {
-            ReviewerForm rf = OpenReviewer("ASAJ08XUI6D39Z");
+            ReviewerForm rf = OpenReviewer("B000HPC002", "音波式 電動歯ブラシ", "ASAJ08XUI6D39Z");
             var p = Ui(() => Get<ReviewerPanel>(rf, "reviewerPanel1"));
             Assert.Equal(2, Ui(() => Get<ListBox>(p, "listBox1").Items.Count));
             Assert.False(Ui(() => Get<Button>(p, "buttonLoad").Enabled));
@@ -331,7 +367,7 @@ namespace AmazonSearch.Tests
             Assert.False(Ui(() => rf.Visible));
 
             // The shop has no such reviewer: both pages are reported missing, nothing is listed.
-            Do(() => { var u = Constant.GetReviewForm("AUNKNOWN000000"); u.Show(); u.SetReviewerUrl(); });
+            PressSOnLink("LinkReviewer", "_targetReviewer", "AUNKNOWN000000", "http://www.amazon.co.jp/gp/cdp/member-reviews/AUNKNOWN000000/");
             Dialog("レビュ ページが見つかりません！");
             Dialog("プロファイル ページが見つかりません！");
             var up = Ui(() => Get<ReviewerPanel>(Constant.GetReviewForm("AUNKNOWN000000"), "reviewerPanel1"));
@@ -344,7 +380,7 @@ namespace AmazonSearch.Tests
         [Fact]
         public void J34_ReviewersListsShowItemsAndAddThemToSearches()
         {
-            ReviewerForm rf = OpenReviewer("AW53EFR4EDT2SY");
+            ReviewerForm rf = OpenReviewer("B000SPT002", "ヤマノテ ドームテント 2人用", "AW53EFR4EDT2SY");
             Click(Ui(() => Get<ReviewerPanel>(rf, "reviewerPanel1")), "buttonListMania");
             var lf = Ui(() => Constant.GetListManiaListForm("AW53EFR4EDT2SY"));
             Assert.True(Ui(() => lf.Visible && lf.Inited));
@@ -375,8 +411,11 @@ namespace AmazonSearch.Tests
         [Fact]
         public void J34_ListManiaWindowShowsListAndQueuesSelection()
         {
-            ListManiaWindow w = null;
-            Do(() => { w = new ListManiaWindow(Constant._mainControl, "R7TFQ7XKWO886V", "FromItemPanel"); w.Show(); w.EliminateMask(); });
+            // The item panel's link to a list that holds the item.
+            var big = ItemTab("B000CLS001", "ベートーヴェン:交響曲第5番「運命」&第7番", 3);
+            ClickLink(Ui(() => Get<LinkLabel>(Get<Control>(big, "flowLayoutPanelListMania").Controls.OfType<ListManiaParts>().Single(), "linkLabel1")));
+            SearchAndItemTests.ShowBig(false);
+            var w = Ui(() => Application.OpenForms.OfType<ListManiaWindow>().Last(f => f.Visible && f.Text.EndsWith("R7TFQ7XKWO886V")));
             var lv = Ui(() => Get<ListView>(w, "listView1"));
             Assert.Equal(4, Ui(() => lv.Items.Count));
             Assert.Equal("", Ui(() => lv.Items[3].SubItems[1].Text));
@@ -392,11 +431,10 @@ namespace AmazonSearch.Tests
             Assert.Equal("B000CLS003", Ui(() => il.ConstructAndGetGSearchConditionBasedOnPanels(null).ILRequset.ItemId[0]));
             Click(w, "buttonClose");
 
-            // A list the shop does not have: the service's error is shown.
-            w = null;
-            Do(() => { w = new ListManiaWindow(Constant._mainControl, "RNOSUCHLIST000", "FromBrowser"); w.Show(); });
+            // A list the shop does not have, from a link in the browser: the service's error is shown.
+            PressSOnLink("ListManiaLink", "_targetListManiaId", "RNOSUCHLIST000", "http://www.amazon.co.jp/listmania/lm/RNOSUCHLIST000/ref=cm_lm_byauthor_title");
             Assert.Contains("is not a valid value for ListId", Dialog("RNOSUCHLIST000"));
-            WaitUntil(() => w != null && w.Visible);
+            WaitUntil(() => (w = Application.OpenForms.OfType<ListManiaWindow>().LastOrDefault(f => f.Visible && f.Text.EndsWith("RNOSUCHLIST000"))) != null);
             Assert.Equal(0, Ui(() => Get<ListView>(w, "listView1").Items.Count));
             Ui(() => w.Close());
         }

@@ -16,7 +16,7 @@ namespace AmazonSearch.Tests
         static ListView Running { get { return Ui(() => Get<ListView>(Get<ExcutingGSearchConditionListPanel>(Main, "excutingGSearchConditionListPanel1"), "listView1")); } }
         static ListView Results { get { return Ui(() => Get<ListView>(Get<ResultItemsList>(Main, "resultItemsList1"), "listView1")); } }
         static ItemPanelSmall Small { get { return Ui(() => Get<ItemPanelSmall>(Main, "itemPanelSmall1")); } }
-        static ItemPanelBig Big { get { return Ui(() => Get<ItemPanelBig>(Main, "_itemPanelBig")); } }
+        internal static ItemPanelBig Big { get { return Ui(() => Get<ItemPanelBig>(Main, "_itemPanelBig")); } }
         static JSearchIndex Index(int i) { return (JSearchIndex)Constant.jSearchIndesxes._jSearchIndesxesArrayList[i]; }
 
         // 新規検索条件作成 → the genre's menu item (0..16, the separator not counted).
@@ -66,7 +66,7 @@ namespace AmazonSearch.Tests
         }
 
         // Selects the result row of the given title, as a click in the result list does.
-        static void Select(string title)
+        internal static void Select(string title)
         {
             Do(() =>
             {
@@ -75,14 +75,14 @@ namespace AmazonSearch.Tests
             });
         }
 
-        static GSearchCondition LookUp(string id)
+        internal static GSearchCondition LookUp(string id)
         {
             Ui(() => Srmp.ShowPage(0));
             Asin(id);
             return Run();
         }
 
-        static void ShowBig(bool big)
+        internal static void ShowBig(bool big)
         {
             if (big) Click(Small, "buttonBig");
             else Click(Big, "buttonSmall");
