@@ -57,17 +57,37 @@ namespace AmazonSearch.Tests
             }
         }
 
-        public static T Ui<T>(Func<T> f) { Start(); return (T)Main.Invoke(f); }
-        public static void Ui(Action a) { Start(); Main.Invoke(a); }
+        // Runs f on the UI thread and waits for it, at most 60 s: a UI thread held by a dialog
+        // nobody answers fails the test instead of hanging the run.
+        public static T Ui<T>(Func<T> f)
+        {
+            Start();
+            if (!Main.InvokeRequired) return f(); // a Ui call inside a Ui call, as Invoke ran it
+            IAsyncResult r = Main.BeginInvoke(f);
+            Assert.True(r.AsyncWaitHandle.WaitOne(TimeSpan.FromSeconds(60)), "timed out");
+            return (T)Main.EndInvoke(r);
+        }
+
+        public static void Ui(Action a) { Ui(() => { a(); return 0; }); }
+
         // Runs a on the UI thread without waiting, for actions that open a modal dialog.
         public static void UiAsync(Action a) { Start(); Main.BeginInvoke(a); }
 
-        public static T Get<T>(object o, string field)
+        public static T Get<T>(object o, string field) { return (T)Field(o, field).GetValue(o); }
+
+        // A value given as a string is parsed when the field is an enum (private ones included).
+        public static void Set(object o, string field, object value)
+        {
+            FieldInfo f = Field(o, field);
+            f.SetValue(o, f.FieldType.IsEnum && value is string ? Enum.Parse(f.FieldType, (string)value) : value);
+        }
+
+        static FieldInfo Field(object o, string field)
         {
             for (var t = o.GetType(); t != null; t = t.BaseType)
             {
                 var f = t.GetField(field, BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public);
-                if (f != null) return (T)f.GetValue(o);
+                if (f != null) return f;
             }
             throw new MissingFieldException(o.GetType().Name, field);
         }
