@@ -88,7 +88,7 @@ namespace AmazonSearch.Tests
             {
                 srmp.ShowPage(0);
                 if (into == null) Gtv.SetFocusOnNew(); else Tv.SelectedNode = into;
-                Get<TextBoxWithBlankPasteButton>(Get<FirstParentPanel>(srmp, "firstParentPanel1"), "textBoxKeyword").Text = keyword;
+                SearchAndItemTests.Keyword(keyword);
                 Get<CheckBox>(srmp, "checkBoxNotice").Checked = notice;
                 Get<NumericUpDown>(srmp, "numericUpDownNoticeDays").Value = days;
             });

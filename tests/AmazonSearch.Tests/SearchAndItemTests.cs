@@ -26,7 +26,7 @@ namespace AmazonSearch.Tests
                 .First(m => m.Text == "新規検索条件作成(&S)").DropDownItems.OfType<ToolStripMenuItem>().ElementAt(genre).PerformClick());
         }
 
-        static void Keyword(string text) { Ui(() => Get<TextBoxWithBlankPasteButton>(Get<FirstParentPanel>(Srmp, "firstParentPanel1"), "textBoxKeyword").Text = text); }
+        internal static void Keyword(string text) { Ui(() => Get<TextBoxWithBlankPasteButton>(Get<FirstParentPanel>(Srmp, "firstParentPanel1"), "textBoxKeyword").Text = text); }
         static void Asin(string text) { Ui(() => { Get<TextBoxWithBlankPasteButton>(Get<ILFirstPanel>(Srmp, "ilFirstPanel1"), "textBoxWithBlankPasteButton1").Text = text; Get<TabControl>(Srmp, "tabControl1").SelectedIndex = 1; }); }
         static string AsinShown() { return Ui(() => Get<TextBoxWithBlankPasteButton>(Get<ILFirstPanel>(Srmp, "ilFirstPanel1"), "textBoxWithBlankPasteButton1").Text); }
 
