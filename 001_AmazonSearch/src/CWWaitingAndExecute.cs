@@ -241,6 +241,7 @@ namespace AmazonSearch
                     {
                         if (listView1.SelectedIndices.Count == 0)
                         {
+                            TimerStart();
                             return;
                         }
                         List<int> list = new List<int>();
@@ -304,6 +305,7 @@ namespace AmazonSearch
                 {
                     if (listView1.SelectedIndices.Count == 0)
                     {
+                        TimerStart();
                         return;
                     }
                     List<int> list = new List<int>();
