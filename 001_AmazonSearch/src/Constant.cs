@@ -180,9 +180,10 @@ namespace AmazonSearch
             IList<GTreeNodeItem> l;
             // The container is closed in the finally block even when the query throws, so a file
             // that is not a db4o database is not left locked.
-            ObjectContainer oc = Db4o.OpenFile(fileName);
+            ObjectContainer oc = null;
             try
             {
+                oc = Db4o.OpenFile(fileName);
                 l = oc.Query<GTreeNodeItem>(delegate(GTreeNodeItem gtreeNodeItem)
                 {
                     return gtreeNodeItem.TreeNodeType == TreeNodeType.RootFolder;
@@ -195,7 +196,7 @@ namespace AmazonSearch
             }
             finally
             {
-                oc.Close();
+                if (oc != null) oc.Close();
             }
             // A valid search file holds exactly one root folder node; none or several means the
             // file is broken.
@@ -533,6 +534,16 @@ namespace AmazonSearch
                 return null;
             }
             if (response.BrowseNodes == null)
+            {
+                MessageBox.Show("ブラウズノードが不正です。");
+                return null;
+            }
+            if (response.BrowseNodes[0].Request != null && response.BrowseNodes[0].Request.Errors != null)
+            {
+                MessageBox.Show(response.BrowseNodes[0].Request.Errors[0].Message);
+                return null;
+            }
+            if (response.BrowseNodes[0].BrowseNode == null || response.BrowseNodes[0].BrowseNode.Length == 0)
             {
                 MessageBox.Show("ブラウズノードが不正です。");
                 return null;

@@ -210,7 +210,9 @@ namespace Stubs.Catalogue
 
         static XElement BrowseNodeLookup(XElement op, XElement r)
         {
-            return E("BrowseNodes", Vs(r, "BrowseNodeId").Where(Cat.Nodes.ContainsKey).Select(id => NodeXml(Cat.Nodes[id], true)));
+            List<string> ids = Vs(r, "BrowseNodeId");
+            return E("BrowseNodes", RequestXml(ids.Where(id => !Cat.Nodes.ContainsKey(id)).Select(id => InvalidValue(id, "BrowseNodeId")).ToList()),
+                ids.Where(Cat.Nodes.ContainsKey).Select(id => NodeXml(Cat.Nodes[id], true)));
         }
 
         static XElement SimilarityLookup(XElement op, XElement r)

@@ -291,6 +291,7 @@ namespace AmazonProductAdvtApi
     [XmlType(Namespace = AWSECommerceService.NS)]
     public class BrowseNodes
     {
+        public Request Request;
         [XmlElement] public BrowseNode[] BrowseNode;
     }
 
