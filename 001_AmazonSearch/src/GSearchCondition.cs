@@ -148,7 +148,7 @@ namespace AmazonSearch
         public int StartPage()
         {
             // The page flag is checked before the item-search flag. EndPage checks them in the
-            // opposite order.
+            // same order.
             if (_pageSpecified == true)
             {
                 return _requestStartNumber;
@@ -180,15 +180,15 @@ namespace AmazonSearch
         //ページ数指定しかなかったらそのまま返す。
         public int EndPage()
         {
-            if (_ISRequestSpecified == true)
+            if (_pageSpecified == true)
+            {
+                return _requestEndNumber;
+            }
+            else if (_ISRequestSpecified == true)
             {
                 // End 37 gives trunc(36/10)+1 = page 4. End 40 also gives page 4.
                 double ddd = Math.Truncate(((double)_requestEndNumber - 1) / 10) + 1;
                 return (int)ddd;
-            }
-            else if (_pageSpecified == true)
-            {
-                return _requestEndNumber;
             }
             return -1;
         }
