@@ -502,7 +502,7 @@ namespace AmazonSearch
 
             // Builds a fresh item tree from the TreeView instead of saving _rootGTNI, so the
             // current order, expansion state and deletions are what get stored.
-            _rootGTNI = MakeGtreeNodeItem(treeView1.TopNode);
+            _rootGTNI = MakeGtreeNodeItem(_rootTreeNode);
 
             if (_rootGTNI.TreeNodeType != Constant.TreeNodeType.RootFolder)
             {
@@ -1541,10 +1541,9 @@ namespace AmazonSearch
 
             //ドラッグ開始
             DragDropEffects ddeRet = tvw.DoDragDrop(e.Item, DragDropEffects.All);
-            // DoDragDrop blocks until the drop ends, so the DragDrop handler has already run and
-            // cleared this flag before it is set here; for a Move it is cleared again below, for
-            // other effects it stays set and AfterSelect stops updating the condition panel.
-            _IsDropping = true;
+            // DoDragDrop blocks until the drop ends, so the flag is cleared here whatever the
+            // effect, and AfterSelect updates the condition panel again.
+            _IsDropping = false;
 
 
             //Removeの処理をここで行うのは正しくない！(データを渡した側で行うのが原則)
