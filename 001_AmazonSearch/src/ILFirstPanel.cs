@@ -74,11 +74,11 @@ namespace AmazonSearch
         }
 
         /// <summary>
-        /// Requires ItemId to be non-null with at least one element, or the indexing throws.
+        /// Requires ItemId, when set, to have at least one element, or the indexing throws.
         /// </summary>
         public void ShowConditionOnPanel(GSearchCondition gSearchCondition)
         {
-            if (gSearchCondition.ILRequset.ItemId[0] != null && gSearchCondition.ILRequset.ItemId[0] != null)
+            if (gSearchCondition.ILRequset.ItemId != null && gSearchCondition.ILRequset.ItemId[0] != null)
             {
                 textBoxWithBlankPasteButton1.Text = gSearchCondition.ILRequset.ItemId[0];
             }

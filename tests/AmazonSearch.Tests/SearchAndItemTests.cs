@@ -194,6 +194,14 @@ namespace AmazonSearch.Tests
             Assert.Equal(name.Replace("猫", "吾輩"), Ui(() => node.Text));
             Assert.Equal("吾輩", Ui(() => ((GTreeNodeItem)node.Tag).GetGSearchCondition().ISRequest.Keywords));
             Ui(() => node.Remove());
+            // A lookup saved with its ID box empty shows again, with the box empty.
+            Asin("");
+            Click(Srmp, "buttonReserve");
+            node = Ui(() => Find(tree.Nodes, Get<GSearchCondition>(Srmp, "_gSearchCondition").Name));
+            Ui(() => tree.SelectedNode = node.Parent);
+            Ui(() => tree.SelectedNode = node);
+            Assert.Equal("", AsinShown());
+            Ui(() => node.Remove());
         }
 
         static TreeNode Find(TreeNodeCollection nodes, string text)
