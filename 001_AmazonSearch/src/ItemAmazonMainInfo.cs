@@ -529,7 +529,7 @@ namespace AmazonSearch
 		{
 			this._amazonOffer = gari.AmazonOffer;
 
-			this.textBoxTitle.Text = gari.ITEM.ItemAttributes.Title;
+			this.textBoxTitle.Text = gari.ITEM.ItemAttributes==null ? "" : gari.ITEM.ItemAttributes.Title;
 			// Changing Value raises ValueChanged when the value actually changes. That handler
 			// notifies the main control with the ASIN, URL and title of the previous item, since
 			// they are not updated until later in this method.
@@ -583,16 +583,19 @@ namespace AmazonSearch
 
 			
 			///////////////////////////////////////////////////////タイトルをアマゾン検索データに合わせる///////////////////////////////
-			if(gari.ITEM.ItemAttributes.Title!=null)
+			if(gari.ITEM.ItemAttributes!=null && gari.ITEM.ItemAttributes.Title!=null)
 			{
 				this.textBoxTitle.Text=gari.ITEM.ItemAttributes.Title;
 			}
 		
-			// An empty or null rank leaves the previous item's text in place. Only Clear resets
-			// it.
+			// An empty or null rank blanks the rank box.
 			if(gari.ITEM.SalesRank!=null && gari.ITEM.SalesRank.Length>0)
 			{
 				this.textBoxSalesRank.Text=gari.ITEM.SalesRank;
+			}
+			else
+			{
+				this.textBoxSalesRank.Text="";
 			}
 			// The cart click reads the ASIN from Tag. Later steps can still change Enabled: the
 			// availability check further down decides the final state.

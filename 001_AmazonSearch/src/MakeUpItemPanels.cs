@@ -214,9 +214,8 @@ namespace AmazonSearch
             _itemPanelBigTopLeftContainer.Controls.Clear();
             _itemPanelDetail2Container.Controls.Clear();
             _GItemInfoList.Clear();
-            // ItemAttributes is read without a null check, so every non-null item handed in must
-            // carry attributes.
-            var a = gari.ITEM.ItemAttributes;
+            // An item without attributes is read as one with every attribute empty.
+            var a = gari.ITEM.ItemAttributes == null ? new AmazonProductAdvtApi.ItemAttributes() : gari.ITEM.ItemAttributes;
             GItemInfo gitem = null;
 
             if (gari.ITEM.ASIN != null)
