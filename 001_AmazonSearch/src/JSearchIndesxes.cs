@@ -43,7 +43,7 @@ namespace AmazonSearch
 
 
             // 音楽
-            JSearchIndex musicIndex = new JSearchIndex("Music", "音楽", true, true, true, new SecondParentPanel(), new ThirdParentPanel(), new MusicConditionPanel(), "561956", "jp-books-gurupa-us-subtier");
+            JSearchIndex musicIndex = new JSearchIndex("Music", "音楽", true, true, true, new SecondParentPanel(), new ThirdParentPanel(), new MusicConditionPanel(), "561956", "jp-music");
             MakeUpSecondPanel(musicIndex);
             _jSearchIndesxesArrayList.Add(musicIndex);
 
