@@ -132,9 +132,16 @@ namespace AmazonSearch
 					}
 					break;
 				case ComparerMode.DateTime:
-					// DateTime.Parse throws on text it cannot read, and that exception is not
-					// caught here.
-					i = DateTime.Compare(DateTime.Parse(itemx.SubItems[_column].Text) , DateTime.Parse(itemy.SubItems[_column].Text));
+					// DateTime.Parse throws on text it cannot read, and such a pair compares
+					// as equal.
+					try
+					{
+						i = DateTime.Compare(DateTime.Parse(itemx.SubItems[_column].Text) , DateTime.Parse(itemy.SubItems[_column].Text));
+					}
+					catch
+					{
+						i = 0;
+					}
 					break;
 				case ComparerMode.Price:
 					//両方とも空白だった場合
