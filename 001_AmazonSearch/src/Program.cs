@@ -73,6 +73,11 @@ namespace AmazonSearch
                     catch
                     {
                         MessageBox.Show("DBが作成できません。");
+                        db.Close();
+                        File.Delete(Constant.UserSettingFileNameWithPath);
+                        mutexObject.ReleaseMutex();
+                        mutexObject.Close();
+                        return;
                     }
                     finally
                     {
