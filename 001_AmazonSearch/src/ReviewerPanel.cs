@@ -144,7 +144,7 @@ namespace AmazonSearch
 			{
 				result = (CustomerIdAsinTitleSurmuryContent)Constant.CustomerReviewerTable[CustomerIdAsinTitleSurmuryContent.GetKey(_customerId,firstAsin)];
 			    _loadNum++;
-                textBoxSucessNum.Text = _loadNum.ToString();
+                RunOnUi(() => textBoxSucessNum.Text = _loadNum.ToString());
 			}
 			else
 			{
@@ -160,7 +160,7 @@ namespace AmazonSearch
 				{
 				    result = null;
 				    _failarNum ++;
-                    textBoxFailarNum.Text = _failarNum.ToString();
+                    RunOnUi(() => textBoxFailarNum.Text = _failarNum.ToString());
 				}
 				else
 			    {
@@ -168,17 +168,29 @@ namespace AmazonSearch
 				            evaluationResult, PositiveOrNagateiveCount.First, PositiveOrNagateiveCount.Second);
 				    Constant.CustomerReviewerTable.Add(result.GetKey(), result);
                     _loadNum++;
-                    textBoxSucessNum.Text = _loadNum.ToString();
+                    RunOnUi(() => textBoxSucessNum.Text = _loadNum.ToString());
 				}
 
 			}
 
             if (result != null)
 		    {
-                listBox1.Items.Add(result);
+                RunOnUi(() => listBox1.Items.Add(result));
 		        
 		    }
 
+		}
+
+		private void RunOnUi(MethodInvoker action)
+		{
+			if (InvokeRequired)
+			{
+				Invoke(action);
+			}
+			else
+			{
+				action();
+			}
 		}
 
 		private TowStrings ContractPosOrNegRevNum(string source)
@@ -344,6 +356,8 @@ namespace AmazonSearch
 		{
 				_stopFlag = false;
 				progressBar1.Visible = true;
+				buttonLoad.Enabled = false;
+				buttonLoadPause.Enabled = true;
 				backgroundWorker1.RunWorkerAsync(_nextPageUrl);
 		}
 
@@ -428,6 +442,10 @@ namespace AmazonSearch
             if (e.Error != null)
             {
                 MessageBox.Show(e.Error.Message);
+                progressBar1.Visible = false;
+                buttonLoad.Enabled = true;
+                buttonLoadPause.Enabled = false;
+                return;
             }
 
             if (e.Cancelled == true)
