@@ -92,7 +92,7 @@ namespace Stubs
                 var lists = cat.ListsBy(id);
                 if (cat.FindCustomer(id) == null && reviews.Count == 0 && lists.Count == 0) return null;
                 string name = H(cat.CustomerName(id) ?? id);
-                Match p = Regex.Match(m.Groups[3].Value, @"page=\s*([0-9]+)");
+                Match p = Regex.Match(m.Groups[3].Value, @"page=([0-9]+)");
                 int page = p.Success ? int.Parse(p.Groups[1].Value) : 1;
                 if (m.Groups[1].Value == "pdp/profile") return Profile(id, name, reviews.Count, lists.Count);
                 if (m.Groups[1].Value == "cdp/member-reviews") return MemberReviews(cat, id, name, reviews, page);

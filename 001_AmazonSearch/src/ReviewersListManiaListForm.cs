@@ -190,7 +190,7 @@ namespace AmazonSearch
                 return null;
             }
             return @"http://www.amazon.co.jp/gp/richpub/listmania/byauthor/" +
-                    _customerId + @"/?page= " + _page.ToString();
+                    _customerId + @"/?page=" + _page.ToString();
         }
 
         private void ContractListManiaAndPutIntoHashTable(String source,string firstManiaId,string NextManiaId)
@@ -279,6 +279,8 @@ namespace AmazonSearch
         {
             _stopFlag = false;
             progressBar1.Visible = true;
+            buttonLoad.Enabled = false;
+            buttonLoadPause.Enabled = true;
             backgroundWorker1.RunWorkerAsync(_nextPageUrl);
         }
 
@@ -333,7 +335,10 @@ namespace AmazonSearch
 
                 String s = st.Substring(firstPos, nextPos - firstPos + idList[i + 1].Length);
 
-                ContractListManiaAndPutIntoHashTable(s, idList[i], idList[i + 1]);
+                this.Invoke(new MethodInvoker(delegate
+                {
+                    ContractListManiaAndPutIntoHashTable(s, idList[i], idList[i + 1]);
+                }));
             }
             _page++;
 
@@ -347,7 +352,7 @@ namespace AmazonSearch
                 return null;
             }
             return @"http://www.amazon.co.jp/gp/richpub/listmania/byauthor/" +
-                    _customerId + @"/?page= " + _page.ToString();           
+                    _customerId + @"/?page=" + _page.ToString();           
         }
 
         /// <summary>
@@ -401,6 +406,10 @@ namespace AmazonSearch
             if (e.Error != null)
             {
                 MessageBox.Show(e.Error.Message);
+                progressBar1.Visible = false;
+                buttonLoad.Enabled = true;
+                buttonLoadPause.Enabled = false;
+                return;
             }
 
             if (e.Cancelled)
