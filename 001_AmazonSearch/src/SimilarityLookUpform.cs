@@ -142,6 +142,10 @@ namespace AmazonSearch
                 for (int i = 0; i < SLRes.Items[0].Item.Length; i++)
                 {
                     Item item = null;
+                    if (SLRes.Items[0].Item[i] == null)
+                    {
+                        continue;
+                    }
                     if (SLRes.Items[0].Item[i] != null)
                     {
                         item = SLRes.Items[0].Item[i];
