@@ -24,8 +24,12 @@ namespace AmazonSearch
         internal SmallWatchingConditionForIS AutoUpdatedSecIS(List<Item> list)
         {
             // The clear happens before the refill, so an exception mid-loop leaves only the ASINs
-            // added up to that point. It still returns this. _asinList must be non-null here,
+            // added up to that point. It still returns this. _asinList is created here when null,
             // since this line is outside the try.
+            if (_asinList == null)
+            {
+                _asinList = new List<string>();
+            }
             _asinList.Clear();
             try
             {
@@ -85,9 +89,9 @@ namespace AmazonSearch
             {
                 for (int i = 0; i < itemList.Count; i++)
                 {
-                    if (!_asinList.Contains(itemList[i].ASIN))
+                    if (_asinList == null || !_asinList.Contains(itemList[i].ASIN))
                     {
-                        sb.Append(itemList[i].ItemAttributes.Title + "\n" + "url:" + itemList[i].DetailPageURL + "\n\n");
+                        sb.Append((itemList[i].ItemAttributes != null ? itemList[i].ItemAttributes.Title : "") + "\n" + "url:" + itemList[i].DetailPageURL + "\n\n");
                     }
                 }
             }
@@ -113,9 +117,9 @@ namespace AmazonSearch
             {
                 for (int i = 0; i < itemList.Count; i++)
                 {
-                    if (!_asinList.Contains(itemList[i].ASIN))
+                    if (_asinList == null || !_asinList.Contains(itemList[i].ASIN))
                     {
-                        sb.Append(itemList[i].ItemAttributes.Title + "\n");
+                        sb.Append((itemList[i].ItemAttributes != null ? itemList[i].ItemAttributes.Title : "") + "\n");
                         sb.Append("URL:http://www.amazon.co.jp/gp/aw/rd.html?ie=UTF8&dl=1&uid=NULLGWDOCOMO&lc=msn&a=" + itemList[i].ASIN + 
                             "&at=YOUR_ASSOCIATE_TAG&url=%2Fgp%2Faw%2Fd.html\n");
                     }
