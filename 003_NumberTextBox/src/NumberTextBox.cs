@@ -229,6 +229,11 @@ namespace NumberTextBox
                         textBox1.Text = currentValue.ToString();
                         TriggerEvent();
                     }
+                    catch (System.OverflowException e)
+                    {
+                        textBox1.Text = currentValue.ToString();
+                        TriggerEvent();
+                    }
                 }
             }
         }
@@ -254,6 +259,9 @@ namespace NumberTextBox
             {
                 //とりあえず無視する
                 //何を変換したかわからない
+            }
+            catch (System.OverflowException e)
+            {
             }
             textBox1.Text = currentValue.ToString();
             textBox1.SelectAll();
@@ -370,6 +378,9 @@ namespace NumberTextBox
             {
                 //とりあえず無視する
                 //何を変換したかわからない
+            }
+            catch (System.OverflowException e)
+            {
             }
             textBox1.Text = currentValue.ToString();
         }

@@ -108,6 +108,10 @@ namespace AmazonSearch.Tests
                 Assert.Equal(12, box.CurrentValue);
                 Assert.Equal("12", Inner(box).Text);
                 Assert.Equal(2, raised);
+                // A number too large for a double restores the value too.
+                Inner(box).Text = new string('9', 400) + "\r\n";
+                Assert.Equal("12", Inner(box).Text);
+                Assert.Equal(3, raised);
             });
         }
     }
