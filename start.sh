@@ -11,4 +11,4 @@ fi
 mono stubs/bin/Debug/net48/Stubs.exe pages 8118 smtp 2525 "$HOME/smtp-sink" &
 STUBS=$!
 trap 'kill $STUBS' EXIT
-MONO_IOMAP=all http_proxy=http://127.0.0.1:8118/ mono 001_AmazonSearch/bin/Debug/net48/AmazonSearch.exe
+MONO_IOMAP=all http_proxy=http://127.0.0.1:8118/ mono AmazonSearch/bin/Debug/net48/AmazonSearch.exe
