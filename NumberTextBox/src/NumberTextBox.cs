@@ -197,7 +197,7 @@ namespace NumberTextBox
                     string text = new string(buf, 0, j);
                     try
                     {
-                        double d = (double)double.Parse(text);
+                        double d = double.Parse(text);
                         if (isIntegerMode)
                         {
                             double dis = Math.Truncate(d);
@@ -244,7 +244,7 @@ namespace NumberTextBox
         {
             try
             {
-                double d = (double)double.Parse(t_s);
+                double d = double.Parse(t_s);
                 if (isIntegerMode)
                 {
                     double dis = Math.Truncate(d);
@@ -362,7 +362,7 @@ namespace NumberTextBox
         {
             try
             {
-                double d = (double)double.Parse(textBox1.Text);
+                double d = double.Parse(textBox1.Text);
 
                 if (isIntegerMode)
                 {
