@@ -224,12 +224,7 @@ namespace NumberTextBox
                             TriggerEvent();
                         }
                     }
-                    catch (System.FormatException e)
-                    {
-                        textBox1.Text = currentValue.ToString();
-                        TriggerEvent();
-                    }
-                    catch (System.OverflowException e)
+                    catch (System.Exception e) when (e is System.FormatException || e is System.OverflowException)
                     {
                         textBox1.Text = currentValue.ToString();
                         TriggerEvent();
@@ -255,13 +250,10 @@ namespace NumberTextBox
                     currentValue = d;
                 }
             }
-            catch (System.FormatException e)
+            catch (System.Exception e) when (e is System.FormatException || e is System.OverflowException)
             {
                 //とりあえず無視する
                 //何を変換したかわからない
-            }
-            catch (System.OverflowException e)
-            {
             }
             textBox1.Text = currentValue.ToString();
             textBox1.SelectAll();
@@ -374,13 +366,10 @@ namespace NumberTextBox
                     currentValue = d;
                 }
             }
-            catch (System.FormatException e)
+            catch (System.Exception e) when (e is System.FormatException || e is System.OverflowException)
             {
                 //とりあえず無視する
                 //何を変換したかわからない
-            }
-            catch (System.OverflowException e)
-            {
             }
             textBox1.Text = currentValue.ToString();
         }
