@@ -737,12 +737,15 @@ namespace AmazonSearch
                 {
                     request2.ISPUPostalCode = new string(gc.ILRequset.ISPUPostalCode.ToCharArray());
                 }
-                // ItemId and ResponseGroup must be non-null in a source lookup request; each
-                // element is copied.
-                request2.ItemId = new string[gc.ILRequset.ItemId.Length];
-                for (int i = 0; i < gc.ILRequset.ItemId.Length; i++)
+                // ResponseGroup must be non-null in a source lookup request. ItemId is null for a
+                // lookup saved with an empty ID box; otherwise each element is copied.
+                if (gc.ILRequset.ItemId != null)
                 {
-                    request2.ItemId[i] = new string(gc.ILRequset.ItemId[i].ToCharArray());
+                    request2.ItemId = new string[gc.ILRequset.ItemId.Length];
+                    for (int i = 0; i < gc.ILRequset.ItemId.Length; i++)
+                    {
+                        request2.ItemId[i] = new string(gc.ILRequset.ItemId[i].ToCharArray());
+                    }
                 }
                 if (gc.ILRequset.MerchantId != null)
                 {

@@ -1470,6 +1470,10 @@ namespace AmazonSearch
                 {
                     //ドラッグ中のノードをクローンする（はなして話すまで、ドラッグ中のやつで作業しないこと！）
                     TreeNode nodeClone = (TreeNode)nodeDrag.Clone();
+                    if (e.Effect == DragDropEffects.Copy)
+                    {
+                        GiveOwnItems(nodeClone);
+                    }
                     //ドロップノードに追加
                     nodeDrop.Nodes.Add(nodeClone);
                     //ドロップ先ノードを開く
@@ -1485,6 +1489,10 @@ namespace AmazonSearch
                 {
                     //ドラッグ中のノードをクローンする（はなして話すまで、ドラッグ中のやつで作業しないこと！）
                     TreeNode nodeClone = (TreeNode)nodeDrag.Clone();
+                    if (e.Effect == DragDropEffects.Copy)
+                    {
+                        GiveOwnItems(nodeClone);
+                    }
                     //ドロップノードの手前に挿入
 
                     TreeNode nodeDropParrent = nodeDrop.Parent;
@@ -1517,6 +1525,25 @@ namespace AmazonSearch
             CheckRootTree();
 
 
+        }
+
+        /// <summary>
+        /// TreeNode.Clone shares each Tag with the original. A copy gets its own items and
+        /// conditions here, so renaming or overwriting it leaves the original as it was.
+        /// </summary>
+        private void GiveOwnItems(TreeNode tn)
+        {
+            GTreeNodeItem gtni = (GTreeNodeItem)((GTreeNodeItem)tn.Tag).Clone();
+            gtni.gTreeNodeItemList = new List<GTreeNodeItem>();
+            if (gtni.GSearchCondition != null)
+            {
+                gtni.GSearchCondition = GSearchCondition.MakeDeepClone(gtni.GSearchCondition);
+            }
+            tn.Tag = gtni;
+            foreach (TreeNode child in tn.Nodes)
+            {
+                GiveOwnItems(child);
+            }
         }
 
         private void treeView1_ItemDrag(object sender, ItemDragEventArgs e)

@@ -322,13 +322,17 @@ namespace AmazonSearch.Tests
                 Leaf("B8");
                 Drop(Child(newNode, "B8"), folder);
                 Assert.Equal(new[] { "B8" }, Names(folder));
+                // Renaming the copy leaves the original's name.
+                var copy = Child(folder, "B8");
+                Ui(() => copy.BeginEdit());
+                Ui(() => { Tv.Controls.OfType<TextBox>().First().Text = "C8"; copy.EndEdit(false); });
                 Drop(Child(newNode, "B8"), Child(newNode, "A8"));
                 Assert.Equal(DragDropEffects.None, Drop(newNode, folder));
                 var expected = new[] { "新しいフォルダ", "B8", "A8", "B8" };
                 Assert.Equal(expected, Names(newNode));
                 Ui(() => { Gtv.Save(); Gtv.LoadCurrentFile(); });
                 Assert.Equal(expected, Names(Child(Root, "New")));
-                Assert.Equal(new[] { "B8" }, Names(Child(Child(Root, "New"), "新しいフォルダ")));
+                Assert.Equal(new[] { "C8" }, Names(Child(Child(Root, "New"), "新しいフォルダ")));
             }
             finally { Restore(); }
         }
