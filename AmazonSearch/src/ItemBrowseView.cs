@@ -109,10 +109,10 @@ namespace AmazonSearch
                         {
                             bn = bn.Ancestors[0];
                         }
-                        // At the top with no match, this second tree shares no node with the
-                        // first. The RootCanNotFind marker tells the code below to build a
-                        // separate branch.
-                        if (bn.Ancestors == null)
+                        // At a top that is not in the tree either, this second tree shares no node
+                        // with the first. The RootCanNotFind marker tells the code below to build
+                        // a separate branch.
+                        if (bn.Ancestors == null && treeView1.Nodes.Find(bn.BrowseNodeId, true).Length == 0)
                         {
                             bn = _rootCanNotFindBrowseNode;
                             break;
@@ -140,13 +140,14 @@ namespace AmazonSearch
                         // This branch goes under an unnamed holder node in the order the nodes
                         // were collected, from the item's node upward, because the list is not
                         // reversed here.
-                        TreeNode trn = new TreeNode();
+                        TreeNode holder = new TreeNode();
+                        TreeNode trn = holder;
                         foreach (AmazonProductAdvtApi.BrowseNode nd in twistNode)
                         {
                             trn = trn.Nodes.Add(nd.BrowseNodeId, nd.Name);
                             trn.Tag = nd.Name;
                         }
-                        treeView1.Nodes.Add(trn);
+                        treeView1.Nodes.Add(holder);
                     }
                 }
             }

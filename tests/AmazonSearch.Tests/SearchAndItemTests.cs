@@ -300,6 +300,11 @@ namespace AmazonSearch.Tests
             var browse = Ui(() => Get<ItemBrowseView>(Big, "itemBrowseView1"));
             var tree = Ui(() => Get<TreeView>(browse, "treeView1"));
             Assert.Equal("本\\ジャンル別\\文学・評論", Ui(() => tree.Nodes[0].Nodes[0].Nodes[0].FullPath));
+            // Its other nodes: one under the same top joins that root; one under another top hangs
+            // under an unnamed holder.
+            Assert.Equal("本\\出版社別\\新潮社", Ui(() => tree.Nodes[0].Nodes[1].Nodes[0].FullPath));
+            Assert.Equal(new[] { "", "夏の文庫フェア" }, Ui(() => new[] { tree.Nodes[1].Text, tree.Nodes[1].Nodes[0].Text }));
+            Assert.Equal(2, Ui(() => tree.Nodes.Count));
             // A right click on a node loads its children (BrowseNodeLookup).
             TreeNode genre = Ui(() => tree.Nodes[0].Nodes[0]);
             RightClick(browse, tree, genre);
