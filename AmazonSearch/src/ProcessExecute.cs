@@ -355,7 +355,9 @@ namespace AmazonSearch
             {
                 goOnFlag = false;
             }
-            else if (res.Items[0].TotalPages == null || res.Items[0].TotalPages == "" || int.Parse(res.Items[0].TotalPages) < pageIndex)
+            // A page past the last one ends quietly. An answer with no page count ends quietly only
+            // when it has no errors; with errors it goes on to the error branch below.
+            else if ((res.Items[0].TotalPages == null || res.Items[0].TotalPages == "") ? res.Items[0].Request.Errors == null : int.Parse(res.Items[0].TotalPages) < pageIndex)
             {
                 goOnFlag = false;
             }
