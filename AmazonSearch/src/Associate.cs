@@ -266,9 +266,11 @@ namespace AmazonSearch
             sb.Append(Constant.associate.AssociateID);
             sb.Append("&url=%2Fgp%2Faw%2Fd.html\" alt=\"");
             sb.Append(title);
-            // This image path is fixed and does not depend on the ASIN. Only the size and format
-            // segments change.
-            sb.Append("\"><img src=\"http://ec1.images-amazon.com/images/I/11+kzO0HdlL._AA");
+            // The picture is the product's own, found by its ASIN and the Japanese store's code
+            // (09). The size and format segments follow.
+            sb.Append("\"><img src=\"http://ec1.images-amazon.com/images/P/");
+            sb.Append(asin);
+            sb.Append(".09._AA");
             sb.Append(picSize);
             sb.Append("_FM");
             sb.Append(picExt);

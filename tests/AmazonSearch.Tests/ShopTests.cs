@@ -288,6 +288,11 @@ namespace AmazonSearch.Tests
             Ui(() => Get<RadioButton>(link, "radioButtonMovable").Checked = true);
             Assert.Contains("gp/aw/rd.html?ie=UTF8&dl=1&uid=NULLGWDOCOMO&lc=msn&a=" + Neko + "&at=shoptest-22&", html());
             Assert.False(Ui(() => Get<Button>(link, "buttonPreview").Enabled));
+            // Mobile picture link: each product's own picture.
+            Ui(() => Get<RadioButton>(link, "radioButtonMBImageSmall").Checked = true);
+            Assert.Contains("images/P/" + Kokoro + ".09._AA40_", html());
+            Assert.Contains("images/P/" + Neko + ".09._AA40_", html());
+            Ui(() => Get<RadioButton>(link, "radioButtonMBText").Checked = true);
             Ui(() => { Get<RadioButton>(link, "radioButtonPC").Checked = true; Get<RadioButton>(link, "radioButtonPCText").Checked = true; });
             Assert.True(Ui(() => Constant.associate.IsForPC && Constant.associate.IsForPCandOnlyText));
             Click(link, "button3");
