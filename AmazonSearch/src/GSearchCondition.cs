@@ -244,19 +244,20 @@ namespace AmazonSearch
         }
 
         /// <summary>
-        /// Only the merchant is widened to "All". The Condition value already set is left as it
-        /// was.
+        /// Both the condition and the merchant are widened to "All".
         /// </summary>
         public void ChangeConditionToAll()
         {
             if (ILRequset != null)
             {
                 ILRequset.ConditionSpecified = true;
+                ILRequset.Condition = Condition.All;
                 ILRequset.MerchantId = "All";
             }
             if (ISRequest != null)
             {
                 ISRequest.ConditionSpecified = true;
+                ISRequest.Condition = Condition.All;
                 ISRequest.MerchantId = "All";
             }
         }
