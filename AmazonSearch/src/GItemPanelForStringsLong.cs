@@ -16,12 +16,13 @@ namespace AmazonSearch
         }
         public override System.Windows.Forms.UserControl GetUserControlPanel()
         {
+            // A null array is shown as an empty one, on the multi-line panel, after the message
+            // box.
             if (_stringDatas == null)
             {
                 System.Windows.Forms.MessageBox.Show(_attribute);
+                return new ItemPanelForStringsOver3Long(_attribute, new string[0]);
             }
-            // A null array still reaches this dereference after the message box, so callers must
-            // pass a non-null array.
             if (_stringDatas.Length == 1)
             {
                 return new ItemPanelForStringLong(_attribute, _stringDatas[0]);
